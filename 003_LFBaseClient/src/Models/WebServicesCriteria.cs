@@ -1,0 +1,11 @@
+namespace LFBaseClient.Models
+{
+    public class WebServicesCriteria : BaseRequest
+    {
+        [ZalreRoComments(@" ")]
+        [VendorComments(" ")]
+        [VendorRequired(" ")]
+        [VendorNode("")]
+        public Property[] PropertyList { get; set; }
+    }
+}

@@ -1,0 +1,3 @@
+namespace DradaTia.API.Models.Account
+{
+}

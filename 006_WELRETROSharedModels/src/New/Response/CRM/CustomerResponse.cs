@@ -1,0 +1,9 @@
+using WELRETRO.Shared.Models.New.Response.Common;
+
+namespace WELRETRO.Shared.Models.New.Response.CRM
+{
+   public class CustomerResponse : BaseResponse
+    {
+        public string Message { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace WELRETRO.Shared.Models.New.Response.Customer.Components
+{
+    /// <summary>
+    /// Has no members, so an instance carries no data.
+    /// </summary>
+    public class CustomerOutput
+    {
+        // intentionally blank.
+    }
+}

@@ -1,0 +1,15 @@
+using WELRETRO.Shared.Models.Common;
+using WELRETRO.Shared.Models.Request.Components;
+using Newtonsoft.Json;
+
+namespace WELRETRO.Shared.Models.Request
+{
+    /// <summary>
+    /// Shares CMIProjectIdCriteria with CMIProjectDetailCodesRequest.
+    /// </summary>
+    public class CMIProjectCategoryRequest : BaseRequest
+    {
+        public CMIProjectIdCriteria WebServicesCriteria { get; set; }
+
+    }
+}

@@ -1,0 +1,11 @@
+using WELRETRO.Shared.Models.Common;
+
+namespace WELRETRO.Shared.Models.Request
+{
+    /// <summary>
+    /// Carries only the BaseRequest fields; it has no criteria of its own.
+    /// </summary>
+    public class StaffDetailsRequest : BaseRequest
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using System.Xml.Serialization;
+using WELRETRO.Shared.Models.Common;
+using WELRETRO.Shared.Models.Response.Components;
+
+namespace WELRETRO.Shared.Models.Response
+{
+    public class EmployeeEmergencyContactsResponse : BaseResponse
+    {
+        /// <summary>
+        /// XML element name EmployeeEmergencyContactsInfo is plural while each element holds one
+        /// contact.
+        /// </summary>
+        [XmlElement("EmployeeEmergencyContactsInfo")]
+        public EmployeeEmergencyContactInfo[] EmployeeEmergencyContactsInfo { get; set; }
+    }
+}

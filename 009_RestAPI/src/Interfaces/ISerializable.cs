@@ -1,0 +1,8 @@
+namespace RestAPI.Interfaces
+{
+    public interface ISerializable
+    {
+        string Serialize<I>(I input);
+        O Deserialize<O>(string input);
+    }
+}
