@@ -71,6 +71,49 @@ namespace WELRETRO.Shared.CommonFunctions
     public static string GoogleMapKey => GetAppSetting("GoogleMapKey");
     public static string CreateDebugSQLFiles => GetAppSetting("CreateDebugSQLFiles");
     public static string ElectronicQuote => GetAppSetting("ELECTRONIC_QUOTE_1.0");
+    public static string AppNotificationOneSignalAPIKey => GetAppSetting("AppNotificationOneSignalAPIKey");
+    public static string AppNotificationOneSignalAppID => GetAppSetting("AppNotificationOneSignalAppID");
+    public static string ErrorRecipientEmails => GetAppSetting("ErrorRecipientEmails");
+
+    /// <summary>
+    /// Maps a column type name as the callers write it ("VARCHAR", "INTEGER") to its OdbcType.
+    /// </summary>
+    public static OdbcType GetOdbcType(string typeName)
+    {
+      return typeName?.Trim().ToUpper() == "INTEGER" ? OdbcType.Int : (OdbcType)Enum.Parse(typeof(OdbcType), typeName.Trim(), true);
+    }
+
+    /// <summary>
+    /// Appends the exception to ExceptionError.txt beside DBConnectionError.txt.
+    /// </summary>
+    public static void WriteExceptionError(Exception ex)
+    {
+      System.IO.File.AppendAllText(AppDomain.CurrentDomain.BaseDirectory + "ExceptionError.txt", "\n\n" + DateTime.Now.ToString() + "\n" + ex);
+    }
+
+    /// <summary>
+    /// Mails the request's body to its recipients with the Host, Port, UserName, Password, EnableSsl
+    /// and ErrorSenderEmail settings.
+    /// </summary>
+    public static BaseResponse SendEmailDBConnectionError(SendEmailFromPortalRequest request)
+    {
+      return EmailFunctions.SendEmail(new SendEmailCriteria
+      {
+        SenderEmail = GetAppSetting("ErrorSenderEmail"),
+        SenderName = ConfigurationManager.AppSettings["ErrorRecipientName"] ?? "",
+        RecipientEmail = request.RecipientEmail,
+        RecipientName = request.RecipientName,
+        CCEmail = request.CCEmail,
+        Subject = request.EmailSubject,
+        RawMessage = request.EmailBody,
+        IsBodyHtml = true,
+        Host = Host,
+        Port = Port,
+        UserName = UserName,
+        Password = Password,
+        EnableSSL = EnableSsl
+      }, "", "", "", "");
+    }
     
     /// <summary>
     /// Returns true once the state is no longer Open; any exception from Close is swallowed and
@@ -112,7 +155,7 @@ namespace WELRETRO.Shared.CommonFunctions
     /// The DSN is used as the leading part of the ODBC connection string, and the fixed driver
     /// options are appended after it.
     /// </summary>
-    public static OdbcConnection GetODBCConnection(string dsn, ProjectNames? currentProjectName = null, [CallerMemberName] string caller = null)
+    public static OdbcConnection GetODBCConnection(string dsn, ProjectNames? currentProjectName = null, [CallerMemberName] string caller = null, string userID = null, string password = null)
     {
       if (string.IsNullOrWhiteSpace(dsn))
         throw new Exception("DSN cannot be empty or blank");
@@ -123,6 +166,8 @@ namespace WELRETRO.Shared.CommonFunctions
       string strTime = DateTime.Now.ToString("MM/dd/yyyy hh:mm:ss:ff", CultureInfo.InvariantCulture);
       var odbcConnection = new OdbcConnection();
       var connectionString = $"{dsn};autostop=YES;integrated=NO;debug=NO;disablemultirowfetch=NO;compress=NO";
+      if (!string.IsNullOrWhiteSpace(userID))
+        connectionString += $";UID={userID};PWD={password}";
       // The project name and a timestamp are appended as the connection name, so each connection
       // carries a label that identifies which project opened it and when.
       odbcConnection.ConnectionString = connectionString + ";CON="+Enum.GetName(typeof(ProjectNames),currentProjectName)+" " + strTime;
@@ -217,7 +262,7 @@ namespace WELRETRO.Shared.CommonFunctions
         // SqlClient connection string.
         if (!input.IsSQLServer)
         {
-          using (odbcConnection = GetODBCConnection(input.DSN, input.ProjectName, "ExecuteSQL"))
+          using (odbcConnection = GetODBCConnection(input.DSN, input.ProjectName, "ExecuteSQL", input.UserID, input.Password))
           {
             using (var sqlCommand = new OdbcCommand(input.SQL, odbcConnection))
             {
@@ -341,7 +386,7 @@ namespace WELRETRO.Shared.CommonFunctions
 
         if (!input.IsSQLServer)
         {
-          using (odbcConnection = GetODBCConnection(input.DSN, input.ProjectName, "ExecuteSELDataSet"))
+          using (odbcConnection = GetODBCConnection(input.DSN, input.ProjectName, "ExecuteSELDataSet", input.UserID, input.Password))
           {
             using (var odbcCommand = new OdbcCommand(input.SQL, odbcConnection))
             {
@@ -434,7 +479,7 @@ namespace WELRETRO.Shared.CommonFunctions
         GenericFunctions.CreateDebugSQLFile(executionIdentifier, sql, sqlParameters);
         if (!input.IsSQLServer)
         {
-          using (odbcConnection = GetODBCConnection(input.DSN, input.ProjectName, "ExecuteSELModel"))
+          using (odbcConnection = GetODBCConnection(input.DSN, input.ProjectName, "ExecuteSELModel", input.UserID, input.Password))
           {
             using (var odbcCommand = new OdbcCommand(input.SQL, odbcConnection))
             {
@@ -535,7 +580,7 @@ namespace WELRETRO.Shared.CommonFunctions
         GenericFunctions.CreateDebugSQLFile(executionIdentifier, sql, sqlParameters);
         if (!input.IsSQLServer)
         {
-          using (odbcConnection = GetODBCConnection(input.DSN, input.ProjectName, "ExecuteSELModel"))
+          using (odbcConnection = GetODBCConnection(input.DSN, input.ProjectName, "ExecuteSELModel", input.UserID, input.Password))
           {
             using (var odbcCommand = new OdbcCommand(input.SQL, odbcConnection))
             {

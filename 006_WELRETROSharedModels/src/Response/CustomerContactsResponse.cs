@@ -1,5 +1,6 @@
 using WELRETRO.Shared.Models.Common;
 using WELRETRO.Shared.Models.Response.Components;
+using ContactInfo = WELRETRO.Shared.Models.Response.Components.FullCustomerContactInfo;
 using System.Xml.Serialization;
 
 namespace WELRETRO.Shared.Models.Response

@@ -10,6 +10,6 @@ namespace WELRETRO.Shared.Models.Response
         /// XML element CustomerDetails holds Customer items, repeated without a wrapper.
         /// </summary>
         [XmlElement("CustomerDetails")]
-        public Customer[] CustomerDetails { get; set; }
+        public CustomerDetails[] CustomerDetails { get; set; }
     }
 }

@@ -1,6 +1,7 @@
 using System.Xml.Serialization;
 using WELRETRO.Shared.Models.Common;
 using WELRETRO.Shared.Models.Response.Components;
+using EmployeeDetails = WELRETRO.Shared.Models.Response.Employee.Components.EmployeeDetails;
 
 namespace WELRETRO.Shared.Models.Response
 {

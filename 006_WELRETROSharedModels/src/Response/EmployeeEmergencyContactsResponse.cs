@@ -1,6 +1,7 @@
 using System.Xml.Serialization;
 using WELRETRO.Shared.Models.Common;
 using WELRETRO.Shared.Models.Response.Components;
+using EmployeeEmergencyContactInfo = WELRETRO.Shared.Models.Response.Employee.Components.EmergencyContactDetails;
 
 namespace WELRETRO.Shared.Models.Response
 {

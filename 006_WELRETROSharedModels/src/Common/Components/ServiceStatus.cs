@@ -22,6 +22,9 @@ namespace WELRETRO.Shared.Models.Common.Components
         /// Success
         /// </summary>
         [XmlEnum("S")]
-        Success = 1
+        Success = 1,
+
+        Error = Failure, FAILURE = Failure, Failed = Failure,
+        SUCCESS = Success
     }
 }

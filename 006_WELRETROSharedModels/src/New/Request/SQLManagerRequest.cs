@@ -14,7 +14,10 @@ namespace WELRETRO.Shared.Models.New.Request
         {
             PortalUserTypes,
             CustomerContactOffices,
-            JobPositions
+            JobPositions,
+            ZalreRo = PortalUserTypes,
+            AdHoc = CustomerContactOffices,
+            CustomPageCalled = JobPositions
         }
         /// <summary>
         /// Filled once by the static constructor and read-only afterward; a caller value with no

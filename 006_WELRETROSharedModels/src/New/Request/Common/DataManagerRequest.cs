@@ -13,6 +13,8 @@ namespace WELRETRO.Shared.Models.New.Request.Common
         public List<ODBCParameter> SQLParameters { get; set; }
         public ProjectNames? ProjectName { get; set; }
         public bool IsSQLServer { get; set; }
+        public string UserID { get; set; }
+        public string Password { get; set; }
     }
 
     public class ODBCParameter

@@ -7,6 +7,7 @@ namespace WELRETRO.Shared.Models.New.Request.Common
     {
         Office,
         Staff,
-        Configuration
+        Configuration,
+        Franchisor
     }
 }

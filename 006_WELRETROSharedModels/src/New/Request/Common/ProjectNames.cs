@@ -19,6 +19,10 @@ namespace WELRETRO.Shared.Models.New.Request.Common
         LFConnect,
         Onboarding,
         Portal,
-        SupportIT
+        SupportIT,
+        NA,
+        CRMPHP, CRMService, CRMSyncDetails, Common, DoseControl, External, FirstELook, FranconnectMobile, IntelliStaff,
+        LFSERVICE, LP, MyJalleZaInc, OpenData, PAYROLL, PUSHNOTIFICATIONS, PortalAPI, ProjectFunctions, Quoting, SP,
+        ServiceWorkOrder, Shared, SpecPrint, Spectrum, WELRETRO_Staff, WELRETRO_WEB, Web, WorkWebServices, ZalreRoApp, ZalreRo_REST
     }
 }

@@ -1,9 +1,8 @@
-using WELRETRO.Shared.Models.New.Request.SMS.Components;
 
 namespace WELRETRO.Shared.Models.New.Request.Common
 {
     /// <summary>
-    /// PortalType comes from the SMS components namespace.
+    /// PortalType is the enum of this namespace.
     /// </summary>
     public class SendEmailFromPortalRequest : BaseSendEmailRequest
     {

@@ -45,7 +45,9 @@ namespace WELRETRO.Shared.Models.New.Request.ZalreRo
         {
             PostalCode = 0,
             CityState = 1,
-            LatLong = 2
+            LatLong = 2,
+            Coordinates = LatLong,
+            City = CityState
         }
     }
 }

@@ -13,6 +13,9 @@ namespace WELRETRO.Shared.Models.New.Response.Common
         /// <summary>
         /// Success
         /// </summary>
-        Success
+        Success,
+
+        Invalid = Failure, Error = Failure, Fail = Failure, Failed = Failure, fail = Failure, error = Failure, FAILURE = Failure,
+        Valid = Success, success = Success, Successful = Success, SUCCESS = Success
     }
 }

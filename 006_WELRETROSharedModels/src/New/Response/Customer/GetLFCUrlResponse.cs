@@ -1,4 +1,5 @@
 using WELRETRO.Shared.Models.New.Response.Customer.Components;
+using GetLFCUrlOutputs = WELRETRO.Shared.Models.New.Response.Customer.Components.GetCALDADORUrlOutputs;
 
 namespace WELRETRO.Shared.Models.New.Response.Customer
 {

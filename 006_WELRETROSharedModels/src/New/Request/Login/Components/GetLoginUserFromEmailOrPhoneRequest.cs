@@ -13,13 +13,15 @@ namespace WELRETRO.Shared.Models.New.Request.Login.Components
         public enum LoginUserFromEmailOrPhoneType
         {
             Email = 0,
-            Phone = 1
+            Phone = 1,
+            ByToken = 2
         }
 
         public enum RecordTypeInd
         {
             CustomerContact = 0,
-            Employee = 1
+            Employee = 1,
+            Candidate = CustomerContact
         }
     }
 }

@@ -22,13 +22,16 @@ namespace WELRETRO.Shared.Models.New.Request.ZalreRo.Components
         public enum LogType
         {
             UsageLog = 0,
-            ActionLog = 1
+            ActionLog = 1,
+            Usage = UsageLog
         }
 
         public enum AppType
         {
             EmployeePortal = 0,
-            CustomerPortal = 1
+            CustomerPortal = 1,
+            Staff = EmployeePortal,
+            Customer = CustomerPortal
         }
     }
 }

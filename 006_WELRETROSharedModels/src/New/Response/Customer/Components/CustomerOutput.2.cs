@@ -6,7 +6,7 @@ namespace WELRETRO.Shared.Models.New.Response.Customer.Components
     /// Each Names attribute gives the column name a data reader row is matched against, so renaming
     /// a property leaves mapping intact but changing a Names value breaks it.
     /// </summary>
-    public class CustomerOutput
+    public partial class CustomerOutput
     {
         [Names(Values = new string[] { "customer_name" })]
         public string customerName { get; set; }

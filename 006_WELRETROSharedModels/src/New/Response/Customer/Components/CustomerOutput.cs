@@ -3,7 +3,7 @@ namespace WELRETRO.Shared.Models.New.Response.Customer.Components
     /// <summary>
     /// Has no members, so an instance carries no data.
     /// </summary>
-    public class CustomerOutput
+    public partial class CustomerOutput
     {
         // intentionally blank.
     }
