@@ -1,10 +1,8 @@
 using System.Linq;
 using System.Windows;
 using Microsoft.Toolkit.Uwp.Notifications; // Notifications library
-using WELRETRO.ErrorLogger;
 using MessageBox = System.Windows.MessageBox;
 using WELRETRO.Shared;
-using WELRETRO.DataManager;
 using Newtonsoft.Json;
 using PelmeNo.ServiceReference1;
 

@@ -11,7 +11,6 @@ using System.Linq;
 using System.Threading.Tasks;
 
 using static WELRETRO.Shared.CommonFunctions.DataManagerFunctions;
-using static WELRETRO.Shared.CommonFunctions.JSONFunctions;
 
 namespace PelmeNo
 {

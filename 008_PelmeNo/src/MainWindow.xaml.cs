@@ -68,7 +68,7 @@ namespace PelmeNo
                 };
                 var endpoint = new EndpointAddress(App.WCFServiceURL);
 
-                ServiceReference1.CreateWebAppRequestOutput request = null;
+                CreateWebAppRequestOutput request = null;
                 // The binding lifts message and reader size limits to int.MaxValue, with nesting
                 // depth capped at 64, so large responses are not rejected. It requires an HTTPS
                 // address.

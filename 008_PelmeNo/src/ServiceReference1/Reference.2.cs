@@ -30,6 +30,7 @@ namespace PelmeNo.ServiceReference1 {
         public SCWebServicesWCFClient() {
         }
 
+#if NETFRAMEWORK // endpoints named in the config file are read only by .NET Framework's WCF client
         public SCWebServicesWCFClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -41,6 +42,7 @@ namespace PelmeNo.ServiceReference1 {
         public SCWebServicesWCFClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
 
         public SCWebServicesWCFClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

@@ -19,7 +19,7 @@ namespace PelmeNo.ServiceReference1 {
         private string PDFFileNameWithPathField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PelmeNo.ServiceReference1.ServiceStatus ResponseCodeField;
+        private ServiceStatus ResponseCodeField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -58,7 +58,7 @@ namespace PelmeNo.ServiceReference1 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public PelmeNo.ServiceReference1.ServiceStatus ResponseCode {
+        public ServiceStatus ResponseCode {
             get {
                 return this.ResponseCodeField;
             }
@@ -385,12 +385,12 @@ namespace PelmeNo.ServiceReference1 {
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(PelmeNo.ServiceReference1.WebAppRequestInput))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(PelmeNo.ServiceReference1.BaseResponse))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(PelmeNo.ServiceReference1.GetWebAppRequestOutput))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PelmeNo.ServiceReference1.ValidateOTPResponseOutput))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PelmeNo.ServiceReference1.GetGeoLocationResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PelmeNo.ServiceReference1.DistanceMatrixResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PelmeNo.ServiceReference1.ClosestOfficesResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PelmeNo.ServiceReference1.SortJobLocationListResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PelmeNo.ServiceReference1.CreateWebAppRequestOutput))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ValidateOTPResponseOutput))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetGeoLocationResponse))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(DistanceMatrixResponse))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ClosestOfficesResponse))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(SortJobLocationListResponse))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(CreateWebAppRequestOutput))]
     [System.SerializableAttribute()]
     public partial class BaseXML : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
@@ -431,7 +431,7 @@ namespace PelmeNo.ServiceReference1 {
         private string LoginCorpCodeField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PelmeNo.ServiceReference1.NotificationCredentials LoginCredentialsField;
+        private NotificationCredentials LoginCredentialsField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string LoginLocCodeField;
@@ -459,7 +459,7 @@ namespace PelmeNo.ServiceReference1 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public PelmeNo.ServiceReference1.NotificationCredentials LoginCredentials {
+        public NotificationCredentials LoginCredentials {
             get {
                 return this.LoginCredentialsField;
             }
@@ -549,7 +549,7 @@ namespace PelmeNo.ServiceReference1 {
         private string UserIdField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PelmeNo.ServiceReference1.UserIndicator UserIndicatorField;
+        private UserIndicator UserIndicatorField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string CorpCode {
@@ -617,7 +617,7 @@ namespace PelmeNo.ServiceReference1 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public PelmeNo.ServiceReference1.UserIndicator UserIndicator {
+        public UserIndicator UserIndicator {
             get {
                 return this.UserIndicatorField;
             }
@@ -767,12 +767,12 @@ namespace PelmeNo.ServiceReference1 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="BaseResponse", Namespace="http://schemas.datacontract.org/2004/07/WELRETRO.Shared.Models.Common")]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(PelmeNo.ServiceReference1.GetWebAppRequestOutput))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PelmeNo.ServiceReference1.ValidateOTPResponseOutput))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PelmeNo.ServiceReference1.GetGeoLocationResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PelmeNo.ServiceReference1.DistanceMatrixResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PelmeNo.ServiceReference1.ClosestOfficesResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PelmeNo.ServiceReference1.SortJobLocationListResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PelmeNo.ServiceReference1.CreateWebAppRequestOutput))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ValidateOTPResponseOutput))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetGeoLocationResponse))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(DistanceMatrixResponse))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ClosestOfficesResponse))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(SortJobLocationListResponse))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(CreateWebAppRequestOutput))]
     [System.SerializableAttribute()]
     public partial class BaseResponse : PelmeNo.ServiceReference1.BaseXML {
         
@@ -780,7 +780,7 @@ namespace PelmeNo.ServiceReference1 {
         private string ErrorMessageField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PelmeNo.ServiceReference1.ServiceStatus ResponseCodeField;
+        private ServiceStatus ResponseCodeField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string ErrorMessage {
@@ -796,7 +796,7 @@ namespace PelmeNo.ServiceReference1 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public PelmeNo.ServiceReference1.ServiceStatus ResponseCode {
+        public ServiceStatus ResponseCode {
             get {
                 return this.ResponseCodeField;
             }

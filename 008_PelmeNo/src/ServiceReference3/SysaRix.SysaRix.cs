@@ -1,4 +1,4 @@
-namespace DradaTia.SysaRix {
+namespace PelmeNo.ServiceReference3 {
     using System.Runtime.Serialization;
     using System;
     
@@ -8,7 +8,7 @@ namespace DradaTia.SysaRix {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="BaseResponse", Namespace="http://schemas.datacontract.org/2004/07/WELRETRO.Shared.Models.New.Response.Comm" +
         "on")]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(DradaTia.SysaRix.TrainingVideosOutput))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(TrainingVideosOutput))]
     public class BaseResponse1 : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]
@@ -18,7 +18,7 @@ namespace DradaTia.SysaRix {
         private string ErrorMessageField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private DradaTia.SysaRix.ServiceStatus1 ResponseCodeField;
+        private ServiceStatus1 ResponseCodeField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string totalRecordsField;
@@ -47,7 +47,7 @@ namespace DradaTia.SysaRix {
         }
 
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public DradaTia.SysaRix.ServiceStatus1 ResponseCode {
+        public ServiceStatus1 ResponseCode {
             get {
                 return this.ResponseCodeField;
             }
@@ -236,11 +236,12 @@ namespace DradaTia.SysaRix {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public class SysaRixClient : System.ServiceModel.ClientBase<DradaTia.SysaRix.ISysaRix>, DradaTia.SysaRix.ISysaRix {
+    public class SysaRixClient : System.ServiceModel.ClientBase<ISysaRix>, ISysaRix {
         
         public SysaRixClient() {
         }
         
+#if NETFRAMEWORK // endpoints named in the config file are read only by .NET Framework's WCF client
         public SysaRixClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -252,184 +253,193 @@ namespace DradaTia.SysaRix {
         public SysaRixClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
-        
+#endif
+
         public SysaRixClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }
         
-        public DradaTia.SysaRix.WCFResponse ZalreRoWCFCallXMLTest(string xml2) {
+        public WCFResponse ZalreRoWCFCallXMLTest(string xml2) {
             return base.Channel.ZalreRoWCFCallXMLTest(xml2);
         }
         
-        public System.Threading.Tasks.Task<DradaTia.SysaRix.WCFResponse> ZalreRoWCFCallXMLTestAsync(string xml2) {
+        public System.Threading.Tasks.Task<WCFResponse> ZalreRoWCFCallXMLTestAsync(string xml2) {
             return base.Channel.ZalreRoWCFCallXMLTestAsync(xml2);
         }
         
-        public DradaTia.SysaRix.WCFResponse ZalreRoWCFCall(DradaTia.SysaRix.WCFDynamicModel input) {
+        public WCFResponse ZalreRoWCFCall(WCFDynamicModel input) {
             return base.Channel.ZalreRoWCFCall(input);
         }
         
-        public System.Threading.Tasks.Task<DradaTia.SysaRix.WCFResponse> ZalreRoWCFCallAsync(DradaTia.SysaRix.WCFDynamicModel input) {
+        public System.Threading.Tasks.Task<WCFResponse> ZalreRoWCFCallAsync(WCFDynamicModel input) {
             return base.Channel.ZalreRoWCFCallAsync(input);
         }
         
-        public DradaTia.SysaRix.NotificationServiceFunctionsPushNotificationWCFResponse PushNotificationWCF(DradaTia.SysaRix.NotificationServiceFunctionsPushNotificationWCFRequest input) {
+        public NotificationServiceFunctionsPushNotificationWCFResponse PushNotificationWCF(NotificationServiceFunctionsPushNotificationWCFRequest input) {
             return base.Channel.PushNotificationWCF(input);
         }
         
-        public System.Threading.Tasks.Task<DradaTia.SysaRix.NotificationServiceFunctionsPushNotificationWCFResponse> PushNotificationWCFAsync(DradaTia.SysaRix.NotificationServiceFunctionsPushNotificationWCFRequest input) {
+        public System.Threading.Tasks.Task<NotificationServiceFunctionsPushNotificationWCFResponse> PushNotificationWCFAsync(NotificationServiceFunctionsPushNotificationWCFRequest input) {
             return base.Channel.PushNotificationWCFAsync(input);
         }
         
-        public DradaTia.SysaRix.CreateWebAppRequestOutput CreateWebAppRequestModel(DradaTia.SysaRix.CreateWebAppRequestInput input) {
+        public CreateWebAppRequestOutput CreateWebAppRequestModel(CreateWebAppRequestInput input) {
             return base.Channel.CreateWebAppRequestModel(input);
         }
         
-        public System.Threading.Tasks.Task<DradaTia.SysaRix.CreateWebAppRequestOutput> CreateWebAppRequestModelAsync(DradaTia.SysaRix.CreateWebAppRequestInput input) {
+        public System.Threading.Tasks.Task<CreateWebAppRequestOutput> CreateWebAppRequestModelAsync(CreateWebAppRequestInput input) {
             return base.Channel.CreateWebAppRequestModelAsync(input);
         }
         
-        public DradaTia.SysaRix.ValidateOTPResponseOutput IsOTPValid(DradaTia.SysaRix.ValidateOTPRequestInput input) {
+        public ValidateOTPResponseOutput IsOTPValid(ValidateOTPRequestInput input) {
             return base.Channel.IsOTPValid(input);
         }
         
-        public System.Threading.Tasks.Task<DradaTia.SysaRix.ValidateOTPResponseOutput> IsOTPValidAsync(DradaTia.SysaRix.ValidateOTPRequestInput input) {
+        public System.Threading.Tasks.Task<ValidateOTPResponseOutput> IsOTPValidAsync(ValidateOTPRequestInput input) {
             return base.Channel.IsOTPValidAsync(input);
         }
         
-        public DradaTia.SysaRix.GetGeoLocationResponse GetGeoLocationDetails(DradaTia.SysaRix.GetGeoLocationDetailsRequest input) {
+        public GetGeoLocationResponse GetGeoLocationDetails(GetGeoLocationDetailsRequest input) {
             return base.Channel.GetGeoLocationDetails(input);
         }
         
-        public System.Threading.Tasks.Task<DradaTia.SysaRix.GetGeoLocationResponse> GetGeoLocationDetailsAsync(DradaTia.SysaRix.GetGeoLocationDetailsRequest input) {
+        public System.Threading.Tasks.Task<GetGeoLocationResponse> GetGeoLocationDetailsAsync(GetGeoLocationDetailsRequest input) {
             return base.Channel.GetGeoLocationDetailsAsync(input);
         }
         
-        public DradaTia.SysaRix.TrainingVideosReponse GetTrainingVideos(DradaTia.SysaRix.WebAppRequestInput webAppRequestInput) {
+        public TrainingVideosReponse GetTrainingVideos(WebAppRequestInput webAppRequestInput) {
             return base.Channel.GetTrainingVideos(webAppRequestInput);
         }
         
-        public System.Threading.Tasks.Task<DradaTia.SysaRix.TrainingVideosReponse> GetTrainingVideosAsync(DradaTia.SysaRix.WebAppRequestInput webAppRequestInput) {
+        public System.Threading.Tasks.Task<TrainingVideosReponse> GetTrainingVideosAsync(WebAppRequestInput webAppRequestInput) {
             return base.Channel.GetTrainingVideosAsync(webAppRequestInput);
         }
         
-        public DradaTia.SysaRix.JobAdsResponse RemoveWebsiteJobAds(DradaTia.SysaRix.JobAdsRequest _JobAdsRequest) {
+        public JobAdsResponse RemoveWebsiteJobAds(JobAdsRequest _JobAdsRequest) {
             return base.Channel.RemoveWebsiteJobAds(_JobAdsRequest);
         }
         
-        public System.Threading.Tasks.Task<DradaTia.SysaRix.JobAdsResponse> RemoveWebsiteJobAdsAsync(DradaTia.SysaRix.JobAdsRequest _JobAdsRequest) {
+        public System.Threading.Tasks.Task<JobAdsResponse> RemoveWebsiteJobAdsAsync(JobAdsRequest _JobAdsRequest) {
             return base.Channel.RemoveWebsiteJobAdsAsync(_JobAdsRequest);
         }
         
-        public DradaTia.SysaRix.SyncSiteInspectioninZalreRoResponse SyncSiteInspectioninZalreRo(DradaTia.SysaRix.SyncSiteInspectioninZalreRoRequest input) {
+        public SyncSiteInspectioninZalreRoResponse SyncSiteInspectioninZalreRo(SyncSiteInspectioninZalreRoRequest input) {
             return base.Channel.SyncSiteInspectioninZalreRo(input);
         }
         
-        public System.Threading.Tasks.Task<DradaTia.SysaRix.SyncSiteInspectioninZalreRoResponse> SyncSiteInspectioninZalreRoAsync(DradaTia.SysaRix.SyncSiteInspectioninZalreRoRequest input) {
+        public System.Threading.Tasks.Task<SyncSiteInspectioninZalreRoResponse> SyncSiteInspectioninZalreRoAsync(SyncSiteInspectioninZalreRoRequest input) {
             return base.Channel.SyncSiteInspectioninZalreRoAsync(input);
         }
         
-        public DradaTia.SysaRix.ProcessPendingPortalPaymentResponse ProcessPendingPortalPayment(DradaTia.SysaRix.ProcessPendingPortalPaymentRequest input) {
+        public ProcessPendingPortalPaymentResponse ProcessPendingPortalPayment(ProcessPendingPortalPaymentRequest input) {
             return base.Channel.ProcessPendingPortalPayment(input);
         }
         
-        public System.Threading.Tasks.Task<DradaTia.SysaRix.ProcessPendingPortalPaymentResponse> ProcessPendingPortalPaymentAsync(DradaTia.SysaRix.ProcessPendingPortalPaymentRequest input) {
+        public System.Threading.Tasks.Task<ProcessPendingPortalPaymentResponse> ProcessPendingPortalPaymentAsync(ProcessPendingPortalPaymentRequest input) {
             return base.Channel.ProcessPendingPortalPaymentAsync(input);
         }
         
-        public DradaTia.SysaRix.ProcessMultiplePendingPortalPaymentResponse ProcessMultiplePendingPortalPayment(DradaTia.SysaRix.ProcessMultiplePendingPortalPaymentRequest input) {
+        public ProcessMultiplePendingPortalPaymentResponse ProcessMultiplePendingPortalPayment(ProcessMultiplePendingPortalPaymentRequest input) {
             return base.Channel.ProcessMultiplePendingPortalPayment(input);
         }
         
-        public System.Threading.Tasks.Task<DradaTia.SysaRix.ProcessMultiplePendingPortalPaymentResponse> ProcessMultiplePendingPortalPaymentAsync(DradaTia.SysaRix.ProcessMultiplePendingPortalPaymentRequest input) {
+        public System.Threading.Tasks.Task<ProcessMultiplePendingPortalPaymentResponse> ProcessMultiplePendingPortalPaymentAsync(ProcessMultiplePendingPortalPaymentRequest input) {
             return base.Channel.ProcessMultiplePendingPortalPaymentAsync(input);
         }
         
-        public DradaTia.SysaRix.ProcessVoidRefundPortalPaymentResponse ProcessVoidRefundPortalPayment(DradaTia.SysaRix.ProcessVoidRefundPortalPaymentRequest input) {
+        public ProcessVoidRefundPortalPaymentResponse ProcessVoidRefundPortalPayment(ProcessVoidRefundPortalPaymentRequest input) {
             return base.Channel.ProcessVoidRefundPortalPayment(input);
         }
         
-        public System.Threading.Tasks.Task<DradaTia.SysaRix.ProcessVoidRefundPortalPaymentResponse> ProcessVoidRefundPortalPaymentAsync(DradaTia.SysaRix.ProcessVoidRefundPortalPaymentRequest input) {
+        public System.Threading.Tasks.Task<ProcessVoidRefundPortalPaymentResponse> ProcessVoidRefundPortalPaymentAsync(ProcessVoidRefundPortalPaymentRequest input) {
             return base.Channel.ProcessVoidRefundPortalPaymentAsync(input);
         }
         
-        public DradaTia.SysaRix.GetLFWebsiteRecordsResponse GetLFWebsiteRecords(DradaTia.SysaRix.GetLFWebsiteRecordsRequest input) {
+        public GetLFWebsiteRecordsResponse GetLFWebsiteRecords(GetLFWebsiteRecordsRequest input) {
             return base.Channel.GetLFWebsiteRecords(input);
         }
         
-        public System.Threading.Tasks.Task<DradaTia.SysaRix.GetLFWebsiteRecordsResponse> GetLFWebsiteRecordsAsync(DradaTia.SysaRix.GetLFWebsiteRecordsRequest input) {
+        public System.Threading.Tasks.Task<GetLFWebsiteRecordsResponse> GetLFWebsiteRecordsAsync(GetLFWebsiteRecordsRequest input) {
             return base.Channel.GetLFWebsiteRecordsAsync(input);
         }
         
-        public DradaTia.SysaRix.MarkLFWebsiteRecordsAsProcessedResponse MarkLFWebsiteRecordsAsProcessed(DradaTia.SysaRix.MarkLFWebsiteRecordsAsProcessedRequest input) {
+        public MarkLFWebsiteRecordsAsProcessedResponse MarkLFWebsiteRecordsAsProcessed(MarkLFWebsiteRecordsAsProcessedRequest input) {
             return base.Channel.MarkLFWebsiteRecordsAsProcessed(input);
         }
         
-        public System.Threading.Tasks.Task<DradaTia.SysaRix.MarkLFWebsiteRecordsAsProcessedResponse> MarkLFWebsiteRecordsAsProcessedAsync(DradaTia.SysaRix.MarkLFWebsiteRecordsAsProcessedRequest input) {
+        public System.Threading.Tasks.Task<MarkLFWebsiteRecordsAsProcessedResponse> MarkLFWebsiteRecordsAsProcessedAsync(MarkLFWebsiteRecordsAsProcessedRequest input) {
             return base.Channel.MarkLFWebsiteRecordsAsProcessedAsync(input);
         }
         
-        public DradaTia.SysaRix.ElectronicsWOHoursDetails GetElectronicWOHours(DradaTia.SysaRix.WorkOrdersCriteria input) {
+        public ElectronicsWOHoursDetails GetElectronicWOHours(WorkOrdersCriteria input) {
             return base.Channel.GetElectronicWOHours(input);
         }
         
-        public System.Threading.Tasks.Task<DradaTia.SysaRix.ElectronicsWOHoursDetails> GetElectronicWOHoursAsync(DradaTia.SysaRix.WorkOrdersCriteria input) {
+        public System.Threading.Tasks.Task<ElectronicsWOHoursDetails> GetElectronicWOHoursAsync(WorkOrdersCriteria input) {
             return base.Channel.GetElectronicWOHoursAsync(input);
         }
         
-        public DradaTia.SysaRix.ZalreRoDocumentResponse UploadZalreRoDocument(DradaTia.SysaRix.ZalreRoDocumentRequest input) {
+        public ZalreRoDocumentResponse UploadZalreRoDocument(ZalreRoDocumentRequest input) {
             return base.Channel.UploadZalreRoDocument(input);
         }
         
-        public System.Threading.Tasks.Task<DradaTia.SysaRix.ZalreRoDocumentResponse> UploadZalreRoDocumentAsync(DradaTia.SysaRix.ZalreRoDocumentRequest input) {
+        public System.Threading.Tasks.Task<ZalreRoDocumentResponse> UploadZalreRoDocumentAsync(ZalreRoDocumentRequest input) {
             return base.Channel.UploadZalreRoDocumentAsync(input);
         }
         
-        public DradaTia.SysaRix.GetSiteInspectionsResponse GetSiteInspections(DradaTia.SysaRix.GetSiteInspectionsRequest input) {
+        public GetSiteInspectionsResponse GetSiteInspections(GetSiteInspectionsRequest input) {
             return base.Channel.GetSiteInspections(input);
         }
         
-        public System.Threading.Tasks.Task<DradaTia.SysaRix.GetSiteInspectionsResponse> GetSiteInspectionsAsync(DradaTia.SysaRix.GetSiteInspectionsRequest input) {
+        public System.Threading.Tasks.Task<GetSiteInspectionsResponse> GetSiteInspectionsAsync(GetSiteInspectionsRequest input) {
             return base.Channel.GetSiteInspectionsAsync(input);
         }
         
-        public DradaTia.SysaRix.GetSiteInspectionsResponse GetSiteInspectionDocs(DradaTia.SysaRix.GetSiteInspectionsRequest input) {
+        public GetSiteInspectionsResponse GetSiteInspectionDocs(GetSiteInspectionsRequest input) {
             return base.Channel.GetSiteInspectionDocs(input);
         }
         
-        public System.Threading.Tasks.Task<DradaTia.SysaRix.GetSiteInspectionsResponse> GetSiteInspectionDocsAsync(DradaTia.SysaRix.GetSiteInspectionsRequest input) {
+        public System.Threading.Tasks.Task<GetSiteInspectionsResponse> GetSiteInspectionDocsAsync(GetSiteInspectionsRequest input) {
             return base.Channel.GetSiteInspectionDocsAsync(input);
         }
         
-        public DradaTia.SysaRix.GetCrmMappingsResponse GetCrmMappings(DradaTia.SysaRix.GetCrmMappingsRequest input) {
+        public GetCrmMappingsResponse GetCrmMappings(GetCrmMappingsRequest input) {
             return base.Channel.GetCrmMappings(input);
         }
         
-        public System.Threading.Tasks.Task<DradaTia.SysaRix.GetCrmMappingsResponse> GetCrmMappingsAsync(DradaTia.SysaRix.GetCrmMappingsRequest input) {
+        public System.Threading.Tasks.Task<GetCrmMappingsResponse> GetCrmMappingsAsync(GetCrmMappingsRequest input) {
             return base.Channel.GetCrmMappingsAsync(input);
         }
         
-        public DradaTia.SysaRix.UploadToSharepointResponse UploadFilesToSharePoint(DradaTia.SysaRix.UploadToSharepointRequest input) {
+        public GetUnpushedNotificationsResponse GetUnpushedNotifications(GetUnpushedNotificationsRequest input) {
+            return base.Channel.GetUnpushedNotifications(input);
+        }
+        
+        public System.Threading.Tasks.Task<GetUnpushedNotificationsResponse> GetUnpushedNotificationsAsync(GetUnpushedNotificationsRequest input) {
+            return base.Channel.GetUnpushedNotificationsAsync(input);
+        }
+        
+        public UploadToSharepointResponse UploadFilesToSharePoint(UploadToSharepointRequest input) {
             return base.Channel.UploadFilesToSharePoint(input);
         }
         
-        public System.Threading.Tasks.Task<DradaTia.SysaRix.UploadToSharepointResponse> UploadFilesToSharePointAsync(DradaTia.SysaRix.UploadToSharepointRequest input) {
+        public System.Threading.Tasks.Task<UploadToSharepointResponse> UploadFilesToSharePointAsync(UploadToSharepointRequest input) {
             return base.Channel.UploadFilesToSharePointAsync(input);
         }
         
-        public DradaTia.SysaRix.ZalreRoDocumentResponse UploadFileToRemoteServer(DradaTia.SysaRix.UploadFileToRemoteServerRequest input) {
+        public ZalreRoDocumentResponse UploadFileToRemoteServer(UploadFileToRemoteServerRequest input) {
             return base.Channel.UploadFileToRemoteServer(input);
         }
         
-        public System.Threading.Tasks.Task<DradaTia.SysaRix.ZalreRoDocumentResponse> UploadFileToRemoteServerAsync(DradaTia.SysaRix.UploadFileToRemoteServerRequest input) {
+        public System.Threading.Tasks.Task<ZalreRoDocumentResponse> UploadFileToRemoteServerAsync(UploadFileToRemoteServerRequest input) {
             return base.Channel.UploadFileToRemoteServerAsync(input);
         }
         
-        public DradaTia.SysaRix.NotifytoZalreRoResponse NotifytoZalreRo(DradaTia.SysaRix.NotifytoZalreRoRequest input) {
+        public NotifytoZalreRoResponse NotifytoZalreRo(NotifytoZalreRoRequest input) {
             return base.Channel.NotifytoZalreRo(input);
         }
         
-        public System.Threading.Tasks.Task<DradaTia.SysaRix.NotifytoZalreRoResponse> NotifytoZalreRoAsync(DradaTia.SysaRix.NotifytoZalreRoRequest input) {
+        public System.Threading.Tasks.Task<NotifytoZalreRoResponse> NotifytoZalreRoAsync(NotifytoZalreRoRequest input) {
             return base.Channel.NotifytoZalreRoAsync(input);
         }
     }

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime.Serialization;
 
-namespace DradaTia.SysaRix
+namespace PelmeNo.ServiceReference3
 {
 	[DebuggerStepThrough]
 	[Serializable]

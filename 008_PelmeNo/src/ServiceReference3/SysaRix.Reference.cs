@@ -1,4 +1,4 @@
-namespace DradaTia.SysaRix
+namespace PelmeNo.ServiceReference3
 {
     using System;
     using System.Runtime.Serialization;
