@@ -102,6 +102,7 @@ namespace EnterpriseApplications.Tests
             var folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DebugSQL");
             string[] Written() => Directory.Exists(folder) ? Directory.GetFiles(folder, "NA_" + nameof(DebugSqlFilesAreWrittenOnlyWhenTheSettingIsOn) + "_*") : new string[0];
             var key = Guid.NewGuid().ToString("N");
+            foreach (var earlier in Written()) File.Delete(earlier);
             try
             {
                 ConfigurationManager.AppSettings["CreateDebugSQLFiles"] = "N";
