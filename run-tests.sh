@@ -2,7 +2,7 @@
 # Builds the whole solution (PelmeNo included) and runs every test; exits non-zero on any failure.
 set -uo pipefail
 cd "$(dirname "$0")"
-dotnet build EnterpriseApplications.slnx -nologo -v q || exit 1
+dotnet build EnterpriseApplications.slnx -nologo -v q -clp:ErrorsOnly || exit 1
 log=$(mktemp)
 dotnet test tests/EnterpriseApplications.Tests.csproj --no-build -nologo 2>&1 | tee "$log"
 rc=${PIPESTATUS[0]}

@@ -12,9 +12,10 @@ namespace AWS_SQS
     public class SQSClient
     {
         /// <summary>
-        /// Every client is built against this one endpoint, whatever region the queue URL names.
+        /// Every client is built against this one endpoint, whatever region the queue URL names:
+        /// the SQSServiceURL setting, else AWS's us-east-1 endpoint.
         /// </summary>
-        private string _serviceURL = "http://sqs.us-east-1.amazonaws.com";
+        private string _serviceURL = System.Configuration.ConfigurationManager.AppSettings["SQSServiceURL"] ?? "http://sqs.us-east-1.amazonaws.com";
 
         public AmazonSQSConfig GetSQSConfig()
         {
@@ -56,7 +57,7 @@ namespace AWS_SQS
             try
             {
                
-                Amz.ReceiveMessageResponse receiveMessageResponse = sqsClient.ReceiveMessage(receiveMessageRequest);
+                Amz.ReceiveMessageResponse receiveMessageResponse = sqsClient.ReceiveMessageAsync(receiveMessageRequest).GetAwaiter().GetResult();
                 // A null response becomes an error result with no list, unlike an empty queue,
                 // which gives an empty list and no error.
                 if (receiveMessageResponse == null)
@@ -156,7 +157,7 @@ namespace AWS_SQS
 
             try
             {
-                Amz.DeleteMessageResponse deleteResponse = sqsClient.DeleteMessage(deleteMessageRequest);
+                Amz.DeleteMessageResponse deleteResponse = sqsClient.DeleteMessageAsync(deleteMessageRequest).GetAwaiter().GetResult();
 
                 if (deleteResponse == null)
                 {
