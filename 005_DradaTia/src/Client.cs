@@ -479,9 +479,9 @@ namespace DradaTia
                 string url = string.Empty;
                 string method = string.Empty;
                 request.VendorEndpoint = "";
-                request.VendorEndpoint = "https://crm-account.example/";
+                request.VendorEndpoint = System.Configuration.ConfigurationManager.AppSettings["CRMAccountEndpoint"] ?? "https://crm-account.example/";
                 request.APIPassword = "";
-                request.APIPassword = "YOUR_API_TOKEN";
+                request.APIPassword = System.Configuration.ConfigurationManager.AppSettings["CRMAccountAPIToken"] ?? "YOUR_API_TOKEN";
 
                 // This uses the same delete, update or create choice as for contacts, keyed on
                 // VendorCustomerNo, the account ID in the CRM.
