@@ -9,6 +9,8 @@ using WELRETRO.Shared.Models.New.Response.Common;
 using WELRETRO.Shared.Models.Request;
 using WELRETRO.Shared.Models.Response;
 using WELRETRO.Shared.Models.Response.Components;
+using BaseResponse = WELRETRO.Shared.Models.Common.BaseResponse;
+using ServiceStatus = WELRETRO.Shared.Models.Common.Components.ServiceStatus;
 
 namespace WELRETRO.Shared.ProjectFunctions.Applicant
 {

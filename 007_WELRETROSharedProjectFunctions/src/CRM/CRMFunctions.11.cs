@@ -3,12 +3,10 @@ using System.Collections.Generic;
 using System.Data.Odbc;
 using System.Linq;
 using WELRETRO.Shared.CommonFunctions;
-using WELRETRO.Shared.Models.New.Request.CorporateSite;
 using WELRETRO.Shared.Models.New.Request.Common;
 using Newtonsoft.Json;
 using WELRETRO.Shared.Models.New.Request.CRM;
 using WELRETRO.Shared.Models.New.Response.CRM;
-using WELRETRO.Shared.Models.New.Response.Network;
 
 namespace WELRETRO.Shared.ProjectFunctions.CRM 
 {

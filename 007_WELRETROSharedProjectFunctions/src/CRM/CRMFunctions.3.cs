@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.Odbc;
 using System.Linq;
-using System.Web.Services;
 
 namespace WELRETRO.Shared.ProjectFunctions.CRM
 {

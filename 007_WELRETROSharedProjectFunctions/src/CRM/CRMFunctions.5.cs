@@ -11,7 +11,7 @@ using System.IO;
 
 namespace WELRETRO.Shared.ProjectFunctions.CRM
 {
-    public static class CRMFunctions
+    public static partial class CRMFunctions
     {
         /// <summary>
         /// Looks up the numeric ID of an external API by its name in EXTERNAL_APIS.

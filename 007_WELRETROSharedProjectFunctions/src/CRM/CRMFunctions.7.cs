@@ -3,12 +3,9 @@ using System.Linq;
 using System.Web;
 using WELRETRO.Shared.CommonFunctions;
 using WELRETRO.Shared.Models.New.Request.Common;
-using WELRETRO.Shared.Models.New.Request.CRM.Header;
-using WELRETRO.Shared.Models.New.Request.CRM.Common;
 using WELRETRO.Shared.Models.New.Response.Common;
 using System.Data.Odbc;
 using Newtonsoft.Json;
-using Common = WELRETRO.Shared.CommonFunctions.CommonFunctions;
 
 namespace WELRETRO.Shared.ProjectFunctions.CRM
 {

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Data.Odbc;
 using System.Timers;
 using Newtonsoft.Json;
-using WELRETRO.Shared.Models.CommonLibrary;
 using TimeZoneConverter;
 using WELRETRO.Shared.CommonFunctions;
 

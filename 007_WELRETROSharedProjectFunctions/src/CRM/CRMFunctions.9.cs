@@ -6,7 +6,6 @@ using System.Linq;
 using System.Security.Authentication;
 using WELRETRO.Shared.CommonFunctions;
 using WELRETRO.Shared.Models.New.Request.Common;
-using WELRETRO.Shared.Models.New.Request.External.CRM;
 using WELRETRO.Shared.Models.New.Response.CRM;
 using Newtonsoft.Json;
 

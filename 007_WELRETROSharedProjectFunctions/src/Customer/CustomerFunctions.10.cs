@@ -7,7 +7,6 @@ using WELRETRO.Shared.Models.New.Response.Customer;
 using WELRETRO.Shared.Models.New.Response.Customer.Components;
 using WELRETRO.Shared.Models.New.Response.Common;
 using WELRETRO.Shared.Models.New.Response.Login.Components;
-using WELRETRO.Shared.Models.New.Response.Portal.Components;
 using WELRETRO.Shared.Models.Request;
 using WELRETRO.Shared.ProjectFunctions.ZalreRoCommonFunctions;
 using System;

@@ -5,21 +5,10 @@ using WELRETRO.Shared.Models.New.Request.Common;
 using WELRETRO.Shared.Models.New.Request.Customer;
 using WELRETRO.Shared.Models.New.Response.Common;
 using WELRETRO.Shared.Models.New.Response.Customer.Components;
-using WELRETRO.Shared.Models.New.Response.Execution.Components;
 using WELRETRO.Shared.Models.New.Request.Portal;
-using WELRETRO.Shared.Models.New.Response.Customer.Base;
-using WELRETRO.Shared.ProjectFunctions.HelperFunctions;
-using WELRETRO.Shared.Models.New.Response.Outbound.Components;
 using WELRETRO.Shared.Models.New.Response.Customer;
-using WELRETRO.Shared.Models.New.Response.Inbound.Components;
-using WELRETRO.Shared.Models.New.Response.Common.BaseResponse;
-using WELRETRO.Shared.Models.New.Response.Inbound.Base;
 using WELRETRO.Shared.Models.New.Response.Portal;
 
-using WELRETRO.Shared.Models.New.Request.Outbound;
-using WELRETRO.Shared.Models.New.Response.Outbound;
-using WELRETRO.Shared.Models.New.Response.SecurityAppUser;
-using WELRETRO.Shared.ProjectFunctions.LocalizationFunctions;
 
 namespace WELRETRO.Shared.ProjectFunctions.Customer
 {

@@ -1,6 +1,4 @@
 using Microsoft.CSharp.RuntimeBinder;
-using SharedCommonFunctions = WELRETRO.Shared.CommonFunctions.CommonFunctions;
-using WELRETRO.Shared.CommonFunctions.Customer;
 using WELRETRO.Shared.Models;
 
 namespace WELRETRO.Shared.ProjectFunctions.Customer {

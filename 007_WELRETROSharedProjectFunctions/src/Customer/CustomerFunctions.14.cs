@@ -1,6 +1,4 @@
 using System.Data.Odbc;
-using CommonFunctions = WELRETRO.Shared.CommonFunctions.CommonFunctions;
-using CommonProjectDataModels = WELRETRO.Shared.Models.New.Model.ProjectDataModels.CommonProjectDataModels;
 using CustomerRequestModels = WELRETRO.Shared.Models.New.Request.Customer;
 using CustomerResponseModels = WELRETRO.Shared.Models.New.Response.Customer;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 using WELRETRO.Shared.Models.New.Request.Login.Components;
-using WELRETRO.Shared.Models.Customer;
 using System.Data.Odbc;
 using WELRETRO.Shared.ProjectFunctions.ZalreRoCommonFunctions;
 using WELRETRO.Shared.Models.New.Request.Common;
@@ -12,10 +11,9 @@ using WELRETRO.Shared.Models.New.Response.Common;
 using WELRETRO.Shared.Models.New.Request.Customer.Components;
 using WELRETRO.Shared.CommonFunctions;
 using WELRETRO.Shared.Models.New.Response.Customer.Components;
-using WELRETRO.Shared.Models.Filter_Help;
 namespace WELRETRO.Shared.ProjectFunctions.Customer
 {
-    public static class CustomerFunctions
+    public static partial class CustomerFunctions
     {
         /// <summary>
         /// Returns the open jobs for one customer, optionally narrowed by name, office, approver,

@@ -12,7 +12,7 @@ using WELRETRO.Shared.Models.New.Response.Login.Components;
 
 namespace WELRETRO.Shared.ProjectFunctions.Customer
 {
-    public static class CustomerFunctions
+    public static partial class CustomerFunctions
     {
         public static LoadDropdownResponse GetDropDownGetCustomerContactOffices(CustomerContactOfficesCriteria criteria)
         {

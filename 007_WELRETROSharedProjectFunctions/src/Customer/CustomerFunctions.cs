@@ -13,7 +13,7 @@ using WELRETRO.Shared.Models.New.Response.Common;
 
 namespace WELRETRO.Shared.ProjectFunctions.Customer
 {
-    public static class CustomerFunctions
+    public static partial class CustomerFunctions
     {
         public static WorkOrdersOutput GetWorkOrders(WorkOrdersCriteria _WorkOrdersCriteria)
         {

@@ -14,7 +14,6 @@ using WELRETRO.Shared.CommonFunctions;
 using WELRETRO.Shared.ProjectFunctions.ZalreRoCommonFunctions;
 using System.Linq;
 using WELRETRO.Shared.Models.New.Response.ZalreRo;
-using WELRETRO.Shared.Models.New.Request.Notification.Components;
 
 
 namespace WELRETRO.Shared.ProjectFunctions.PortalCommonFunctions

@@ -2,7 +2,6 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using Newtonsoft.Json;
 using System.Web;
-using System.Web.Services;
 using System.Xml.Serialization;
 using WELRETRO.Shared.Models;
 

@@ -2,8 +2,6 @@ using System;
 using System.Linq;
 using System.Web;
 using WELRETRO.Shared.CommonFunctions;
-using WELRETRO.Shared.CommonFunctions.Data;
-using WELRETRO.Shared.CommonFunctions.Mappers;
 using WELRETRO.Shared.Models.New.Request.Common;
 using WELRETRO.Shared.Models.New.Response.Common;
 using ServiceStatus = WELRETRO.Shared.Models.Common.Components.ServiceStatus;

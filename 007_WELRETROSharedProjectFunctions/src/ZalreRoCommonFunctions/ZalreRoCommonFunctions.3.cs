@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Web;
 using WELRETRO.Shared.CommonFunctions;
-using WELRETRO.Shared.CommonFunctions.Data;
 using System.Data.Odbc;
 
 using WELRETRO.Shared.Models.New.Response.Common;

@@ -12,7 +12,7 @@ using System.Linq;
 
 namespace WELRETRO.Shared.ProjectFunctions.ZalreRoCommonFunctions
 {
-    public static class ZalreRoCommonFunctions
+    public static partial class ZalreRoCommonFunctions
     {
         #region DDBC
         /// <summary>

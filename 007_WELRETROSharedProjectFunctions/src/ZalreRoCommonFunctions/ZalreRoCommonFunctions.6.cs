@@ -14,7 +14,7 @@ using WELRETRO.Shared.Models.New.Response.Common;
 
 namespace WELRETRO.Shared.ProjectFunctions.ZalreRoCommonFunctions
 {
-    public static class ZalreRoCommonFunctions
+    public static partial class ZalreRoCommonFunctions
     {
 
 

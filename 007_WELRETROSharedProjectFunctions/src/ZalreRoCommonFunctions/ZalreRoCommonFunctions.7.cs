@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data;
-using System.Web.Services.Protocols;
 
 using WELRETRO.Shared.CommonFunctions;
 using WELRETRO.Shared.Models.Common;

@@ -11,7 +11,7 @@ using System.Linq;
 
 namespace WELRETRO.Shared.ProjectFunctions.ZalreRoCommonFunctions
 {
-    public static class ZalreRoCommonFunctions
+    public static partial class ZalreRoCommonFunctions
     {
         public static GetElectronicQuotesResponse GetElectronicQuotes(SyncElectronicQuoteRequest input)
         {
