@@ -193,13 +193,13 @@ where corp_code = ? and loc_code = ?";
                     return; // No DB records found, keep using app.config fallback
 
                 // Extract values from DB config output
-                string dbHost = dbConfig.email_smtp_server as string;
-                string dbUserName = dbConfig.email_user_id as string;
-                string dbPassword = dbConfig.email_user_password as string;
+                string dbHost = (string)dbConfig.email_smtp_server;
+                string dbUserName = (string)dbConfig.email_user_id;
+                string dbPassword = (string)dbConfig.email_user_password;
                 string dbPort = dbConfig.email_smtp_port_no?.ToString();
                 // EnableSsl comes from email_requires_authentication. Only a trimmed,
                 // case-insensitive "Y" gives "Y", and null or anything else gives "N".
-                string dbEnableSsl = (dbConfig.email_requires_authentication as string)?.Trim().ToUpper() == "Y" ? "Y" : "N";
+                string dbEnableSsl = ((string)dbConfig.email_requires_authentication)?.Trim().ToUpper() == "Y" ? "Y" : "N";
 
                 if (!string.IsNullOrWhiteSpace(dbHost)) ConfigurationManager.AppSettings["Host"] = dbHost;
                 if (!string.IsNullOrWhiteSpace(dbUserName)) ConfigurationManager.AppSettings["UserName"] = dbUserName;

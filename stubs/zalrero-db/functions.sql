@@ -45,3 +45,67 @@ create function sf_stringtouniqueidentifier(id varchar) returns varchar language
   select case when length(id) - length(replace(id, '-', '')) = 2
     then lpad(split_part(id, '-', 1), 3, '0') || lpad(split_part(id, '-', 2), 3, '0') || lpad(split_part(id, '-', 3), 12, '0')
     else '' end $$;
+
+-- SQL Anywhere joins strings with +.
+create function sa_string_plus(text, text) returns text language sql immutable as 'select $1 || $2';
+create operator + (leftarg = text, rightarg = text, function = sa_string_plus);
+
+-- string(a, b, ...): its arguments joined as text (the argument lists the callers use).
+create function string(a numeric, b text, c numeric) returns varchar language sql immutable as 'select $1::text || $2 || $3::text';
+create function string(a text, b text, c text, d text) returns varchar language sql immutable as 'select $1 || $2 || $3 || $4';
+
+-- A value shown in one of the display formats the callers name; an unknown format gives the value as text.
+create function sf_FormatEntity(val anyelement, fmt varchar) returns varchar language plpgsql stable as $$
+begin
+  if val is null then return null; end if;
+  case upper(fmt)
+    when 'DATE_MMM DD, YYYY' then return to_char(val::text::timestamp, 'Mon DD, YYYY');
+    when 'DATE_DDDMMDDYY' then return to_char(val::text::timestamp, 'Dy MM/DD/YY');
+    when 'DATETIME' then return to_char(val::text::timestamp, 'MM/DD/YYYY HH12:MI AM');
+    when 'TIME' then return to_char(val::text::time, 'HH12:MI AM');
+    when 'AMOUNT' then return to_char(val::text::numeric, 'FM999,999,990.00');
+    when 'PHONE' then return regexp_replace(val::text, '^(\d{3})(\d{3})(\d{4})$', '(\1) \2-\3');
+    else return val::text;
+  end case;
+end $$;
+
+-- A person's name for lists: option 1 is "Last, First", any other "First Last" (the middle name
+-- follows the first when given).
+create function sf_GetFormattedNameOption(first_name varchar, middle_name varchar, last_name varchar, opt integer) returns varchar language sql immutable as $$
+  select case when opt = 1
+    then trim(coalesce(last_name, '')) || ', ' || trim(coalesce(first_name, '') || ' ' || coalesce(middle_name, ''))
+    else trim(trim(coalesce(first_name, '') || ' ' || coalesce(middle_name, '')) || ' ' || coalesce(last_name, '')) end $$;
+
+-- The value that the vendor sync stored for an entity, e.g. ('SYNC_CUSTOMER', customer_no, 'vendor_id').
+create function sf_GetLFConnectVendorValue(kind varchar, id varchar, name varchar) returns varchar language sql stable as $$
+  select value_text from lf_connect_vendor_values where sync_type = kind and entity_id = id and value_name = name limit 1 $$;
+
+-- 'Y' when the e-mail or mobile phone belongs to an active contact of the customer whose contact the
+-- electronic work order form was sent to; else 'N'.
+create function sf_IsAuthorizedtoApproveWorkOrder(form_inst_id varchar, approver_email varchar, approver_phone varchar) returns varchar language sql stable as $$
+  select case when exists (
+    select 1 from wo_electronic_forms f
+      join customer_contacts sent_to on sent_to.customer_contact_id = f.sent_to_contact_id
+      join customer_contacts c on c.customer_no = sent_to.customer_no and c.active_indicator = 'Y'
+    where f.agree_form_inst_id = form_inst_id
+      and ((approver_email <> '' and lower(c.email) = lower(approver_email)) or (approver_phone <> '' and c.mobile_phone = approver_phone)))
+  then 'Y' else 'N' end $$;
+
+-- The offices (corp/loc) of the customers whose contacts the portal user logs in as.
+create function sp_GetCustomerContactOffices(portal_user varchar) returns table (
+  corp_code integer, loc_code integer, unique_id varchar, corporation_name varchar, location_name varchar,
+  customer_no varchar, customer_no_string varchar, customer_name varchar, customer_contact_id_string varchar,
+  first_name varchar, last_name varchar, portal_user_type_id integer, user_access_type varchar,
+  portal_email varchar, portal_userid varchar, most_recent_activity_date timestamp) language sql stable as $$
+  select customers.corp_code, customers.loc_code, cc.customer_contact_id, corporation.corporation_name, location_info.location_name,
+    customers.customer_no, sf_UniqueIdentifierToString(customers.customer_no), customers.customer_name,
+    sf_UniqueIdentifierToString(cc.customer_contact_id), cc.first_name, cc.last_name, cc.portal_user_type_id,
+    types.user_type_ind::varchar, users.portal_email, users.portal_userid, ids.last_logon_time
+  from lf_portal_users users
+    join lf_portal_user_unique_ids ids on ids.lf_portal_user_id = users.lf_portal_user_id
+    join customer_contacts cc on cc.customer_contact_id = ids.unique_id and cc.active_indicator = 'Y'
+    join customers on customers.customer_no = cc.customer_no
+    join corporation on corporation.corp_code = customers.corp_code
+    join location_info on location_info.corp_code = customers.corp_code and location_info.loc_code = customers.loc_code
+    left join lf_portal_user_types types on types.portal_user_type_id = cc.portal_user_type_id
+  where users.portal_userid = portal_user and users.record_type_ind = 'C' and users.active_ind = 'Y' $$;

@@ -15,8 +15,26 @@ create table location_info (
   location_id varchar(30),
   location_name varchar(100),
   email_address varchar(100),
+  phone_1 varchar(20),
+  physical_state char(2),
+  active_indicator char(1) default 'Y',
   brand_id integer,
+  zalrero_build_number varchar(30),
+  zalrero_version varchar(30),
   primary key (corp_code, loc_code)
+);
+
+create table brands (
+  brand_id integer primary key,
+  brand_name varchar(100)
+);
+
+create table location_staff (
+  location_staff_id varchar(18) primary key,
+  corp_code integer,
+  loc_code integer,
+  email varchar(100),
+  active_indicator char(1) default 'Y'
 );
 
 create table system_configuration (
@@ -86,4 +104,219 @@ create table seq_index (
   sub_ref_no integer,
   seq_no numeric,
   primary key (seq_name, ref_no, sub_ref_no)
+);
+
+-- Customer portal
+create domain entity_name as varchar(128);
+
+create table state_codes (
+  state_code char(2) primary key,
+  state_desc varchar(50)
+);
+
+create table customers (
+  customer_no varchar(18) primary key,
+  customer_name varchar(100),
+  corp_code integer,
+  loc_code integer,
+  active_indicator char(1) default 'Y',
+  account_type_ind char(1),
+  inactive_reason_ind char(1),
+  invoice_type_ind char(1),
+  send_invoice_to_id varchar(18),
+  send_invoice_to_cc1_id varchar(18),
+  send_invoice_to_cc2_id varchar(18),
+  last_used_date date
+);
+
+create table lf_portal_user_types (
+  portal_user_type_id integer primary key,
+  user_type_name varchar(50),
+  user_type_ind char(1),
+  default_user_type_ind char(1)
+);
+
+create table customer_contacts (
+  customer_contact_id varchar(18) primary key,
+  customer_no varchar(18),
+  first_name varchar(50),
+  last_name varchar(50),
+  title varchar(50),
+  email varchar(100),
+  pending_email varchar(100),
+  phone varchar(20),
+  phone_extension varchar(10),
+  fax varchar(20),
+  mobile_phone varchar(20),
+  pager varchar(20),
+  radio_number varchar(20),
+  text_to_cellphone char(1),
+  active_indicator char(1) default 'Y',
+  portal_user_type_id integer,
+  portal_account_exist char(1)
+);
+
+create table customer_jobs (
+  customer_job_id varchar(18) primary key,
+  customer_no varchar(18),
+  corp_code integer,
+  loc_code integer,
+  job_name varchar(100),
+  job_address_1 varchar(100),
+  job_address_2 varchar(100),
+  job_city varchar(50),
+  job_state char(2),
+  job_postal_code varchar(10),
+  job_phone_no varchar(20),
+  start_date date,
+  creation_date date,
+  last_used_date date,
+  travel_time varchar(20),
+  latitude varchar(20),
+  longitude varchar(20),
+  wo_dispatch_method varchar(10),
+  wo_approved_notify_cc char(1),
+  wo_approver_contact_id varchar(18),
+  wo_approver_contact_cc1_id varchar(18),
+  wo_approver_contact_cc2_id varchar(18),
+  report_to_id varchar(18),
+  invoice_separately char(1),
+  invoice_type_ind char(1),
+  send_invoice_to_id varchar(18),
+  send_invoice_to_cc1_id varchar(18),
+  send_invoice_to_cc2_id varchar(18),
+  active_indicator char(1) default 'Y',
+  status char(1) default 'O'
+);
+
+create table job_positions (
+  job_position_id varchar(18) primary key,
+  job_position varchar(100)
+);
+
+create table cj_positions (
+  cj_position_id varchar(18) primary key,
+  customer_job_id varchar(18),
+  job_position_id varchar(18),
+  workers_requested integer
+);
+
+create table wo_electronic_forms (
+  work_order_no varchar(18),
+  corp_code integer,
+  loc_code integer,
+  wo_form_inst_id varchar(50),
+  agree_form_inst_id varchar(50),
+  first_agree_form_inst_id varchar(50),
+  sent_to_contact_id varchar(18),
+  sent_to_contact_email varchar(100),
+  hours_submitted char(1),
+  active_ind char(1) default 'Y'
+);
+
+create table lf_portal_users (
+  lf_portal_user_id varchar(18) primary key,
+  unique_id varchar(18),
+  record_type_ind char(1),
+  portal_userid varchar(100),
+  portal_password varchar(200),
+  portal_email varchar(100),
+  temp_password char(1),
+  work_eligibility_status_ind char(1),
+  active_ind char(1) default 'Y',
+  upd_timestamp timestamp default now()
+);
+
+create table lf_portal_user_unique_ids (
+  lf_portal_user_unique_id varchar(18) primary key,
+  lf_portal_user_id varchar(18),
+  unique_id varchar(18),
+  corp_code integer,
+  loc_code integer,
+  last_logon_time timestamp
+);
+
+create table lf_connect_vendor_values (
+  sync_type varchar(50),
+  entity_id varchar(18),
+  value_name varchar(50),
+  value_text varchar(200)
+);
+
+create table payment_transaction_types (
+  payment_transaction_type_id integer primary key,
+  payment_transaction_type_name varchar(50)
+);
+
+create table payments (
+  payment_id varchar(18) primary key,
+  customer_no varchar(18),
+  corp_code integer,
+  collected_for_loc_code integer,
+  payment_transaction_type_id integer,
+  check_no varchar(20),
+  status char(1)
+);
+
+create table payments_applied (
+  payment_id varchar(18),
+  invoice_no varchar(18),
+  payment_applied_date date,
+  payment_applied_amt numeric(12,2)
+);
+
+create table web_app_requests (
+  web_app_request_id varchar(50) primary key,
+  caller_ind varchar(50),
+  corp_code integer,
+  loc_code integer,
+  location_staff_id varchar(18),
+  hide_source_url char(1),
+  requested_time timestamp,
+  additional_info_1 varchar(500),
+  additional_info_2 varchar(500),
+  additional_info_3 varchar(500)
+);
+
+create table pending_orders (
+  pending_order_id varchar(18) primary key,
+  corp_code integer,
+  loc_code integer,
+  work_start_date date,
+  work_end_date timestamp,
+  work_start_time varchar(20),
+  work_end_time varchar(20),
+  work_days varchar(50),
+  days_requested varchar(10),
+  hours_requested varchar(10),
+  workers_requested varchar(10),
+  customer_no varchar(18),
+  customer_job_id varchar(18),
+  job_name varchar(100),
+  job_address_1 varchar(100),
+  job_address_2 varchar(100),
+  job_city varchar(50),
+  job_state varchar(2),
+  job_postal_code varchar(10),
+  report_to_id varchar(20),
+  report_to_first_name varchar(50),
+  report_to_last_name varchar(50),
+  report_to_phone varchar(20),
+  report_to_email varchar(100),
+  hours_approved_by_id varchar(20),
+  hours_approved_by_first_name varchar(50),
+  hours_approved_by_last_name varchar(50),
+  hours_approved_by_phone varchar(20),
+  hours_approved_by_email varchar(100),
+  submitted_time_zone varchar(50),
+  work_order_comments varchar(1000)
+);
+
+create table pending_order_positions (
+  pending_order_position_id varchar(18) primary key,
+  corp_code integer,
+  loc_code integer,
+  pending_order_id varchar(18),
+  job_position_id varchar(18),
+  workers_requested varchar(10)
 );

@@ -256,7 +256,7 @@ SELECT quotes.loc_code , quotes.corp_code, quotes.quote_no , sf_uniqueidentifier
                 }
 
 
-                DataManagerResponse<List<object>> resultData = DataManagerFunctions.ExecuteSELModel<object>(new DataManagerRequest()
+                DataManagerResponse<List<object>> resultData = DataManagerFunctions.ExecuteSELModel(new DataManagerRequest()
                 {
                     SQL = SQL,
                     DSN = DataManagerFunctions.ZalreRoDSN,

@@ -343,8 +343,8 @@ namespace WELRETRO.Shared.ProjectFunctions.ZalreRoCommonFunctions
                 var pendingOrders = res.Output.OfType<Models.New.Response.ZalreRo.Components.PendingOrderResponse>().ToList() ?? new List<Models.New.Response.ZalreRo.Components.PendingOrderResponse>();
                 foreach (var pendingOrder in pendingOrders)
                 {
-                    pendingOrder.positions_list = resPendingOrderPositions.Output?.Where(x => x.pending_order_id == pendingOrder.pending_order_id)?.Select(y => y.job_position_id as string)?.ToList();
-                    pendingOrder.positions_list_workers_requested = resPendingOrderPositions.Output?.Where(x => x.pending_order_id == pendingOrder.pending_order_id)?.Select(y => y.workers_requested as string)?.ToList();
+                    pendingOrder.positions_list = resPendingOrderPositions.Output?.Where(x => x.pending_order_id == pendingOrder.pending_order_id)?.Select(y => (string)y.job_position_id)?.ToList();
+                    pendingOrder.positions_list_workers_requested = resPendingOrderPositions.Output?.Where(x => x.pending_order_id == pendingOrder.pending_order_id)?.Select(y => (string)y.workers_requested)?.ToList();
                 }
                 return new Models.New.Response.ZalreRo.GetPendingOrdersWCFResponse
                 {

@@ -1,0 +1,150 @@
+using System.Collections.Generic;
+using System.Linq;
+using Newtonsoft.Json.Linq;
+using WELRETRO.Shared.Models.New.Request.Customer;
+using WELRETRO.Shared.Models.New.Request.Customer.Components;
+using WELRETRO.Shared.Models.New.Request.Login.Components;
+using WELRETRO.Shared.Models.New.Request.ZalreRo;
+using WELRETRO.Shared.Models.New.Response.Common;
+using WELRETRO.Shared.ProjectFunctions.Customer;
+using Xunit;
+using ZalreRo = WELRETRO.Shared.ProjectFunctions.ZalreRoCommonFunctions.ZalreRoCommonFunctions;
+
+namespace EnterpriseApplications.Tests
+{
+    /// <summary>
+    /// Customer-portal jobs of 007 on rows of tests/data/portal.sql. PostgreSQL lower-cases unquoted
+    /// aliases, so values mapped through camel-case aliases (dropdown ID/Description, payment
+    /// columns) come back empty here; those jobs are checked by the rows they return.
+    /// </summary>
+    [Collection("Portal database")]
+    public class PortalCustomerTests : PortalData
+    {
+        const string Ann = "012003000000000011", Bob = "012003000000000012", Globex = "012003000000000001", Warehouse = "012003000000000021";
+
+        [Fact]
+        public void WorkOrderFormsAreFoundByTheirFormIds()
+        {
+            Assert.Equal(("012003000000000051", "12-3-51"), (CustomerFunctions.GetWorkOrderNo(new WorkOrderNoCriteria { Id = "FIRST-1" }) is var wo ? (wo.WorkOrderNo, wo.WorkOrderNoString) : default));
+            Assert.Null(CustomerFunctions.GetWorkOrderNo(new WorkOrderNoCriteria { Id = "NONE" }).WorkOrderNo);
+            Assert.Equal("WOFORM-1", CustomerFunctions.GetWoFormInstId(new WorkOrderNoCriteria { Id = "12-3-51" }).WoFormInstId);
+            Assert.NotNull(CustomerFunctions.GetElectronicFormWO(new WorkOrderNoCriteria { Id = "12-3-51" }));
+
+            var contact = CustomerFunctions.GetCustomerContactFromWoElectronicFormID(new GetCustomerContactFromWoElectronicFormIDRequest { AgreeFormInstID = "AGREE-1" });
+            var row = Assert.Single(contact._CustomerContactsFromWoElectronicFormIDOutput);
+            Assert.Equal((Ann, "ann@globex.test", "12-3-51"), (row.customerContactId, row.email, row.work_order_no_formatted));
+        }
+
+        [Fact]
+        public void OnlyContactsOfTheWorkOrdersCustomerMayApproveIt()
+        {
+            string Authorized(string email, string phone) => CustomerFunctions.IsValidEmailOrPhoneForWorkOrder(new IsValidEmailOrPhoneForWorkOrderRequest { AgreeFormInstID = "AGREE-1", Email = email, Phone = phone }).IsAuthorized;
+
+            Assert.Equal("Y", Authorized("BOB@globex.test", ""));
+            Assert.Equal("Y", Authorized("", "2145550112"));
+            Assert.Equal("N", Authorized("stranger@example.test", "5550000"));
+        }
+
+        [Fact]
+        public void WorkOrderListsNeedACustomer()
+        {
+            Assert.Null(CustomerFunctions.GetWorkOrders(new WorkOrdersCriteria { customerNo = "" })._WorkOrdersOutput);
+        }
+
+        [Fact]
+        public void CustomerAndItsJobsAndContactsAreRead()
+        {
+            var customer = CustomerFunctions.GetCustomer(new CustomerCriteria { CustomerContactId = Ann });
+            Assert.Equal(("Globex", "12-3-1", "May 01, 2024", "Dallas Office", "Administrator"), (customer.customerName, customer.customerNoShort, customer.lastUsedDate, customer.locName, customer.userTypeName));
+
+            var position = Assert.Single(CustomerFunctions.GetCustomerJobPositions(new CustomerJobsCriteria { customerJobId = Warehouse })._CustomerJobPositionsOutput);
+            Assert.Equal(("Forklift Driver", "2"), (position.JobPosition, position.WorkersRequested));
+
+            var contacts = CustomerFunctions.GetCustomerContacts(new CustomerContactsCriteria { customerNo = "12-3-1" })._CustomerContactsOutput;
+            Assert.Equal(new[] { "Ann", "Bob" }, contacts.Select(x => x.firstName).OrderBy(x => x));
+            var one = Assert.Single(CustomerFunctions.GetCustomerContacts(new CustomerContactsCriteria { customerNo = "12-3-1", customerContactId = "12-3-12" })._CustomerContactsOutput);
+            Assert.Equal("12-3-12", one.customerContactIdShort);
+
+            Assert.Equal("V-900", CustomerFunctions.GetCustomerVendorId(new CustomerCriteria { CustomerId = Globex }).VendorId);
+            var office = Assert.Single(CustomerFunctions.GetCustomerContactOffices(new LoginCriteria { PortalUserId = "ann@globex.test" })._CustomerContactOfficeOutput);
+            Assert.Equal(("12", "3", "Dallas Office", "12-3-1"), (office.corpCode, office.locCode, office.locationName, office.customerNoString));
+            Assert.Null(CustomerFunctions.GetCustomerContactOffices(new LoginCriteria { PortalUserId = "" })._CustomerContactOfficeOutput);
+        }
+
+        [Fact]
+        public void ContactsAreActivatedDeactivatedAndTouched()
+        {
+            Assert.Equal(ServiceStatus.Success, CustomerFunctions.ActivateDeactivateCustomerContacts(new CustomerContactsCriteria { customerContactId = Bob, activeIndicator = "N" }).ResponseCode);
+            Assert.Equal("Ann", Assert.Single(CustomerFunctions.GetCustomerContacts(new CustomerContactsCriteria { customerNo = "12-3-1" })._CustomerContactsOutput).firstName);
+            Assert.Equal(ServiceStatus.Error, CustomerFunctions.ActivateDeactivateCustomerContacts(new CustomerContactsCriteria { customerContactId = "none", activeIndicator = "N" }).ResponseCode);
+
+            Assert.Equal(ServiceStatus.Success, CustomerFunctions.ActivateCustomerContact(new CustomerContactsCriteria { customerContactId = "12-3-11" }).ResponseCode);
+            Assert.Equal("ann.lee@globex.test|", Scalar("select email || '|' || pending_email from customer_contacts where customer_contact_id = ?", Ann));
+
+            Assert.Equal(ServiceStatus.Success, CustomerFunctions.UpdateContactRecentActivity(new CustomerContactsCriteria { customerContactId = Ann, corpCode = "12", locCode = "3" }).ResponseCode);
+            Assert.Equal("1", Scalar("select count(*) from lf_portal_user_unique_ids where unique_id = ? and last_logon_time is not null", Ann));
+        }
+
+        [Fact]
+        public void CustomerJobIsUpdated()
+        {
+            var result = CustomerFunctions.UpdateCustomerJob(new CustomerJobsCriteria { customerJobId = Warehouse, jobCity = "Plano", woDispatchMethod = "ELINK", woApproverContactId = "12-3-11", sendInvoiceToId = "12-3-12" });
+
+            Assert.Equal(ServiceStatus.Success, result.ResponseCode);
+            Assert.Equal("Plano|ELINK|Y|" + Ann + "|" + Bob, Scalar("select job_city || '|' || wo_dispatch_method || '|' || wo_approved_notify_cc || '|' || wo_approver_contact_id || '|' || send_invoice_to_id from customer_jobs where customer_job_id = ?", Warehouse));
+            Assert.Equal(ServiceStatus.Error, CustomerFunctions.UpdateCustomerJob(new CustomerJobsCriteria { customerJobId = "none" }).ResponseCode);
+        }
+
+        [Fact]
+        public void DropdownsListTheirRows()
+        {
+            Assert.Single(CustomerFunctions.GetDropDownLocationsEmail(new LoginCriteria { PortalUserId = "ann@globex.test" }).DropdownValues);
+            Assert.Equal(2, CustomerFunctions.GetDropDownCustomerJobs(new CustomerJobsCriteria { customerNo = Globex }).DropdownValues.Length);
+            Assert.Equal(2, CustomerFunctions.GetDropDownStateCode().DropdownValues.Length);
+            Assert.Equal(2, CustomerFunctions.GetDropDownFranchiseLocations(new FranchiseLocationsCriteria { CorpCode = "12" }).DropdownValues.Length);
+            Assert.Equal(2, CustomerFunctions.GetDropDownCustomerForJobs(new CustomerJobsCriteria { customerNo = Globex }).DropdownValues.Length);
+            Assert.Equal(2, CustomerFunctions.GetDropDownApproveHoursBy(new CustomerJobsCriteria { customerNo = Globex }).DropdownValues.Length);
+            Assert.Equal(2, CustomerFunctions.GetDropDownReportToContact(new CustomerJobsCriteria { customerNo = Globex }).DropdownValues.Length);
+            // The two user types and the fixed "No Access" row.
+            Assert.Equal(3, CustomerFunctions.GetDropDownGetUserType().DropdownValues.Length);
+            Assert.Single(CustomerFunctions.GetDropDownPositions().DropdownValues);
+            Assert.Equal(2, ZalreRo.GetDropDown(new WELRETRO.Shared.Models.New.Request.SqlManagerRequest { CallerInd = WELRETRO.Shared.Models.New.Request.SqlManagerRequest.SQLCallerInd.JobPositions, DSN = Database.DSN, ProjectName = WELRETRO.Shared.Models.New.Request.Common.ProjectNames.NA }).DropdownValues.Length);
+        }
+
+        [Fact]
+        public void PaymentsAndInvoiceRowsAreRead()
+        {
+            Assert.Single(CustomerFunctions.GetCustomerPayments(new CustomerContactsCriteria { customerNo = "12-3-1" })._InvoicePayments);
+            Assert.Null(CustomerFunctions.GetCustomerPayments(new CustomerContactsCriteria { customerNo = "12-3-1", corpCode = "12", locCode = "4" })._InvoicePayments);
+
+            var invoice = CustomerFunctions.FormatCustomerInvoices(JObject.FromObject(new { inv_amt = "10.00", inv_balance_amt = "2.00", customer_job_name = "N/A", inv_date = "May 01, 2024", inv_date_sort = "2024-05-01", inv_due_date = "May 31, 2024", inv_due_date_sort = "2024-05-31", inv_no = "12-3-91", payments_applied_count = "1" }));
+            Assert.Equal(("10.00", "2.00", "12-3-91", "1"), (invoice.Amount, invoice.Balance, invoice.InvoiceNo, invoice.PaymentsAppliedCount));
+        }
+
+        [Fact]
+        public void JobsBehindPortalAccessRightsStopAtTheAccessCheck()
+        {
+            // sp_GetPortalAccessRights is called with "execute", which only the real database runs.
+            Assert.Equal("Invalid user access", CustomerFunctions.GetInvoices(new InvoicesRequest { InvoicesCriteria = new InvoicesCriteria { CustomerContactId = Ann } }).ErrorMessage);
+            Assert.Equal("Invalid user access", CustomerFunctions.GetInvoiceDetail(new InvoiceDetailRequest { CustomerContactId = Ann }).ErrorMessage);
+            Assert.Equal("Invalid user access", CustomerFunctions.GetQuotes(new QuotesRequest { QuotesCriteria = new QuotesCriteria { CustomerContactId = Ann } }).ErrorMessage);
+            Assert.Equal("Invalid user access", CustomerFunctions.GetDocuments(new GetDocumentsRequest { DocumentsCriteria = new DocumentsCriteria { CustomerContactId = Ann } }).ErrorMessage);
+            Assert.Equal("Invalid user access", CustomerFunctions.GetDocumentDetail(new GetDocumentDetailRequest { CustomerContactId = Ann }).ErrorMessage);
+            Assert.Equal("Invalid user access", CustomerFunctions.PlaceOrder(new PlaceOrderRequest { PlaceOrderCriteria = new PlaceOrderCriteria { CustomerContactId = Ann } }).ErrorMessage);
+            Assert.Equal("Invalid user access", CustomerFunctions.UpdateCustomerContacts(new CustomerContactsCriteria { customerContactId = Ann }).ErrorMessage);
+        }
+
+        [Fact]
+        public void PendingOrdersComeBackWithTheirPositions()
+        {
+            Database.Run("insert into pending_orders (pending_order_id, corp_code, loc_code, job_name) values ('012003000000000101', 12, 3, 'Night shift')");
+            Database.Run("insert into pending_order_positions values ('012003000000000111', 12, 3, '012003000000000101', '012003000000000031', '4')");
+
+            var response = ZalreRo.GetPendingOrders(new GetPendingOrdersWCFRequest { PendingOrderIDList = new List<string> { "012003000000000101" } });
+
+            Assert.Equal("S", response.ResponseCode);
+            var order = Assert.Single(response.ResponseObjectList);
+            Assert.Equal(("Night shift", "012003000000000031", "4"), (order.job_name, order.positions_list.Single(), order.positions_list_workers_requested.Single()));
+        }
+    }
+}

@@ -1,0 +1,32 @@
+-- Test data of the customer-portal jobs (loaded by PortalFixture before the portal tests).
+truncate corporation, location_info, brands, location_staff, state_codes, customers, lf_portal_user_types, customer_contacts,
+  customer_jobs, job_positions, cj_positions, wo_electronic_forms, lf_portal_users, lf_portal_user_unique_ids,
+  lf_connect_vendor_values, payment_transaction_types, payments, payments_applied, web_app_requests, pending_orders, pending_order_positions;
+insert into corporation values (1, 'Contoso Franchising', 'Y'), (12, 'Acme Staffing', 'N');
+insert into brands values (1, 'Contoso Staffing');
+insert into location_info (corp_code, loc_code, location_id, location_name, email_address, phone_1, physical_state, active_indicator, brand_id, zalrero_build_number, zalrero_version) values
+  (1, 1, 'HQ', 'Head Office', 'hq@contoso.test', '2145550000', 'TX', 'Y', 1, 'B100', '9.1'),
+  (12, 3, 'DAL', 'Dallas Office', 'dallas@acme.test', '2145550100', 'TX', 'Y', 1, 'B100', '9.1'),
+  (12, 4, 'AUS', 'Austin Office', 'austin@acme.test', '5125550100', 'TX', 'Y', 1, 'B100', '9.1'),
+  (12, 5, 'ELP', 'El Paso Office', 'elpaso@acme.test', '9155550100', 'TX', 'N', 1, 'B100', '9.1');
+insert into location_staff values ('012003000000000099', 12, 3, 'staff@acme.test', 'Y');
+insert into state_codes values ('TX', 'Texas'), ('CA', 'California');
+insert into customers (customer_no, customer_name, corp_code, loc_code, invoice_type_ind, last_used_date) values
+  ('012003000000000001', 'Globex', 12, 3, 'P', '2024-05-01');
+insert into lf_portal_user_types values (1, 'Administrator', 'A', 'Y'), (2, 'Viewer', 'V', 'N');
+insert into customer_contacts (customer_contact_id, customer_no, first_name, last_name, title, email, pending_email, phone, mobile_phone, active_indicator, portal_user_type_id, portal_account_exist) values
+  ('012003000000000011', '012003000000000001', 'Ann', 'Lee', 'Buyer', 'ann@globex.test', 'ann.lee@globex.test', '2145550111', '2145550112', 'Y', 1, 'Y'),
+  ('012003000000000012', '012003000000000001', 'Bob', 'Ray', 'Foreman', 'bob@globex.test', '', '2145550121', '2145550122', 'Y', 2, 'N');
+insert into customer_jobs (customer_job_id, customer_no, corp_code, loc_code, job_name, job_city, job_state, creation_date, status, active_indicator) values
+  ('012003000000000021', '012003000000000001', 12, 3, 'Warehouse', 'Dallas', 'TX', '2024-01-10', 'O', 'Y'),
+  ('012004000000000022', '012003000000000001', 12, 4, 'Dock', 'Austin', 'TX', '2024-02-10', 'O', 'Y');
+insert into job_positions values ('012003000000000031', 'Forklift Driver'), ('012003000000000032', 'Picker');
+insert into cj_positions values ('012003000000000041', '012003000000000021', '012003000000000031', 2);
+insert into wo_electronic_forms values ('012003000000000051', 12, 3, 'WOFORM-1', 'AGREE-1', 'FIRST-1', '012003000000000011', 'ann@globex.test', 'N', 'Y');
+insert into lf_portal_users (lf_portal_user_id, unique_id, record_type_ind, portal_userid, portal_password, portal_email, temp_password, active_ind) values
+  ('012003000000000061', '012003000000000011', 'C', 'ann@globex.test', 'c2VjcmV0', 'ann@globex.test', 'N', 'Y');
+insert into lf_portal_user_unique_ids values ('012003000000000071', '012003000000000061', '012003000000000011', 12, 3, null);
+insert into lf_connect_vendor_values values ('SYNC_CUSTOMER', '012003000000000001', 'vendor_id', 'V-900');
+insert into payment_transaction_types values (1, 'Check');
+insert into payments values ('012003000000000081', '012003000000000001', 12, 3, 1, '1001', 'P');
+insert into payments_applied values ('012003000000000081', '012003000000000091', '2024-05-02', 1234.5);
