@@ -109,3 +109,31 @@ create function sp_GetCustomerContactOffices(portal_user varchar) returns table 
     join location_info on location_info.corp_code = customers.corp_code and location_info.loc_code = customers.loc_code
     left join lf_portal_user_types types on types.portal_user_type_id = cc.portal_user_type_id
   where users.portal_userid = portal_user and users.record_type_ind = 'C' and users.active_ind = 'Y' $$;
+
+-- datetime(text): the timestamp the text names.
+create function datetime(val varchar) returns timestamp language sql immutable as 'select $1::timestamp';
+
+-- sf_convertstring(s, 'AN', '', ''): the letters and digits of s, upper-cased, for comparing names.
+create function sf_convertstring(val varchar, mode varchar, a varchar, b varchar) returns varchar language sql immutable as $$
+  select case when upper(mode) = 'AN' then upper(regexp_replace(coalesce(val, ''), '[^A-Za-z0-9]', '', 'g')) else val end $$;
+
+-- The portal user of an entity (customer_contacts, employees or location_info): the one whose
+-- e-mail is the given user id, made (with its link to the entity) when there is none yet.
+create function sf_GetLFPortalUserId2(table_name varchar, entity_id varchar, user_id varchar, user_password varchar, corp varchar, loc varchar)
+returns varchar language plpgsql as $$
+declare record_type char(1);
+declare user_key varchar;
+begin
+  record_type := case upper(table_name) when 'CUSTOMER_CONTACTS' then 'C' when 'EMPLOYEES' then 'E' else 'O' end;
+  select lf_portal_user_id into user_key from lf_portal_users where portal_email = user_id and record_type_ind = record_type and active_ind = 'Y';
+  if user_key is null then
+    user_key := sf_CreateUniqueIdentifier(corp::numeric, loc::numeric, sf_getSequence('lf_portal_user_id', corp::numeric, loc::numeric));
+    insert into lf_portal_users (lf_portal_user_id, unique_id, record_type_ind, portal_userid, portal_password, portal_email, temp_password, active_ind)
+      values (user_key, entity_id, record_type, user_id, user_password, user_id, 'N', 'Y');
+  end if;
+  if not exists (select 1 from lf_portal_user_unique_ids where lf_portal_user_id = user_key and unique_id = entity_id) then
+    insert into lf_portal_user_unique_ids (lf_portal_user_unique_id, lf_portal_user_id, unique_id, corp_code, loc_code)
+      values (sf_CreateUniqueIdentifier(corp::numeric, loc::numeric, sf_getSequence('lf_portal_user_unique_id', corp::numeric, loc::numeric)), user_key, entity_id, corp::integer, loc::integer);
+  end if;
+  return user_key;
+end $$;

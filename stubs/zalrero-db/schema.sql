@@ -21,6 +21,7 @@ create table location_info (
   brand_id integer,
   zalrero_build_number varchar(30),
   zalrero_version varchar(30),
+  current_timezone_id integer,
   primary key (corp_code, loc_code)
 );
 
@@ -319,4 +320,74 @@ create table pending_order_positions (
   pending_order_id varchar(18),
   job_position_id varchar(18),
   workers_requested varchar(10)
+);
+
+-- Portal settings, notifications, tracking, applicants, business hours
+create table ws_configuration (
+  supported_app_id varchar(50),
+  setting_name varchar(100),
+  setting_datatype_ind char(1),
+  setting_value varchar(1000)
+);
+
+create table sc_notifications (
+  notification_id varchar(18) primary key,
+  notification_table varchar(100),
+  unique_id varchar(18),
+  audience varchar(50),
+  audience_value varchar(100),
+  notified_on timestamp
+);
+
+create table welretro_apps (
+  welretro_app_id integer primary key,
+  welretro_app_name varchar(100)
+);
+
+create table welretro_app_action_logs (
+  welretro_app_action_log_id integer primary key,
+  welretro_app_id integer,
+  corp_code integer,
+  loc_code integer,
+  action_name varchar(100),
+  action_value varchar(1000),
+  action_time timestamp,
+  entity_id varchar(18)
+);
+
+create table welretro_app_usage_logs (
+  welretro_app_usage_log_id integer primary key,
+  welretro_app_id integer,
+  corp_code integer,
+  loc_code integer,
+  functionality_name varchar(100),
+  usage_count integer,
+  usage_date date,
+  entity_id varchar(18)
+);
+
+create table applicants (
+  applicant_id varchar(18) primary key,
+  security_answer1 varchar(100)
+);
+
+create table us_holidays (
+  holiday_date date,
+  welretro_holiday char(1)
+);
+
+create table timezones (
+  timezone_id integer primary key,
+  timezone_name varchar(100),
+  active_ind char(1) default 'Y'
+);
+
+create table location_hours (
+  corp_code integer,
+  loc_code integer,
+  hours_ind char(1),
+  mon_start_time time, mon_end_time time, tue_start_time time, tue_end_time time,
+  wed_start_time time, wed_end_time time, thu_start_time time, thu_end_time time,
+  fri_start_time time, fri_end_time time, sat_start_time time, sat_end_time time,
+  sun_start_time time, sun_end_time time
 );

@@ -1,14 +1,15 @@
 -- Test data of the customer-portal jobs (loaded by PortalFixture before the portal tests).
 truncate corporation, location_info, brands, location_staff, state_codes, customers, lf_portal_user_types, customer_contacts,
   customer_jobs, job_positions, cj_positions, wo_electronic_forms, lf_portal_users, lf_portal_user_unique_ids,
-  lf_connect_vendor_values, payment_transaction_types, payments, payments_applied, web_app_requests, pending_orders, pending_order_positions;
+  lf_connect_vendor_values, payment_transaction_types, payments, payments_applied, web_app_requests, pending_orders, pending_order_positions,
+  ws_configuration, sc_notifications, welretro_apps, welretro_app_action_logs, welretro_app_usage_logs, applicants, us_holidays, timezones, location_hours;
 insert into corporation values (1, 'Contoso Franchising', 'Y'), (12, 'Acme Staffing', 'N');
 insert into brands values (1, 'Contoso Staffing');
-insert into location_info (corp_code, loc_code, location_id, location_name, email_address, phone_1, physical_state, active_indicator, brand_id, zalrero_build_number, zalrero_version) values
-  (1, 1, 'HQ', 'Head Office', 'hq@contoso.test', '2145550000', 'TX', 'Y', 1, 'B100', '9.1'),
-  (12, 3, 'DAL', 'Dallas Office', 'dallas@acme.test', '2145550100', 'TX', 'Y', 1, 'B100', '9.1'),
-  (12, 4, 'AUS', 'Austin Office', 'austin@acme.test', '5125550100', 'TX', 'Y', 1, 'B100', '9.1'),
-  (12, 5, 'ELP', 'El Paso Office', 'elpaso@acme.test', '9155550100', 'TX', 'N', 1, 'B100', '9.1');
+insert into location_info (corp_code, loc_code, location_id, location_name, email_address, phone_1, physical_state, active_indicator, brand_id, zalrero_build_number, zalrero_version, current_timezone_id) values
+  (1, 1, 'HQ', 'Head Office', 'hq@contoso.test', '2145550000', 'TX', 'Y', 1, 'B100', '9.1', null),
+  (12, 3, 'DAL', 'Dallas Office', 'dallas@acme.test', '2145550100', 'TX', 'Y', 1, 'B100', '9.1', 6),
+  (12, 4, 'AUS', 'Austin Office', 'austin@acme.test', '5125550100', 'TX', 'Y', 1, 'B100', '9.1', null),
+  (12, 5, 'ELP', 'El Paso Office', 'elpaso@acme.test', '9155550100', 'TX', 'N', 1, 'B100', '9.1', null);
 insert into location_staff values ('012003000000000099', 12, 3, 'staff@acme.test', 'Y');
 insert into state_codes values ('TX', 'Texas'), ('CA', 'California');
 insert into customers (customer_no, customer_name, corp_code, loc_code, invoice_type_ind, last_used_date) values
@@ -30,3 +31,14 @@ insert into lf_connect_vendor_values values ('SYNC_CUSTOMER', '01200300000000000
 insert into payment_transaction_types values (1, 'Check');
 insert into payments values ('012003000000000081', '012003000000000001', 12, 3, 1, '1001', 'P');
 insert into payments_applied values ('012003000000000081', '012003000000000091', '2024-05-02', 1234.5);
+insert into web_app_requests (web_app_request_id, caller_ind, corp_code, loc_code, additional_info_1, additional_info_2, requested_time) values
+  ('access-phone', 'LOGIN', 12, 3, 'token-1', '2145550112', now());
+insert into ws_configuration values ('CUSTOMER_PORTAL', 'SessionMinutes', 'N', '30'), ('OTHER_APP', 'Theme', 'S', 'dark');
+insert into sc_notifications values ('012003000000000131', 'quotes', '012003000000000141', 'customer', '012003000000000099', '2024-06-03 14:30:00'),
+  ('012003000000000132', 'invoices', '012003000000000151', 'customer', '012003000000000099', '2024-06-04 09:00:00');
+insert into welretro_apps values (1, 'Customer Portal'), (2, 'Staff Portal');
+insert into applicants values ('012003000000000161', 'I9-OLD');
+insert into us_holidays values ('2024-12-25', 'Y'), ('2024-11-11', 'N');
+insert into timezones values (6, 'America/Chicago', 'Y');
+insert into location_hours (corp_code, loc_code, hours_ind, mon_start_time, mon_end_time, tue_start_time, tue_end_time, wed_start_time, wed_end_time) values
+  (12, 3, 'B', '08:00', '17:00', '08:00', '17:00', '08:00', '17:00');

@@ -90,6 +90,7 @@ and portal_userid = (select additional_info_1 from web_app_requests where web_ap
 
                     _Res = DataManagerFunctions.ExecuteSELModel<LoginDetails>(dataManagerRequest,
                             "GetLoginUser__")?.Output;
+                    _LoginDetails = _Res?.FirstOrDefault() ?? _LoginDetails;
                     //if record_type_ind is C, check franchisor
                     if (_LoginCriteria.RecordTypeInd == "C")
                     {
@@ -372,9 +373,9 @@ order by notified_on desc
                             NotificationID = x.notification_id,
                             Title = "Quotes",
                             NotificationTable = x.notification_table,
-                            FormattedNotificationTime = DateTime.Parse(x.notified_on).ToString("ddd MMM d, yyyy HH:mm tt"),
-                            NotificationTime = DateTime.Parse(x.notified_on),
-                            Message = string.Format("Quote ({0}) is ready for review", ZalreRoCommonFunctions.ZalreRoCommonFunctions.sf_UniqueIdentifierToString(x.unique_id)),
+                            FormattedNotificationTime = DateTime.Parse((string)x.notified_on).ToString("ddd MMM d, yyyy HH:mm tt"),
+                            NotificationTime = DateTime.Parse((string)x.notified_on),
+                            Message = string.Format("Quote ({0}) is ready for review", ZalreRoCommonFunctions.ZalreRoCommonFunctions.sf_UniqueIdentifierToString((string)x.unique_id)),
                         };
 
                     })?.ToList();
