@@ -1,5 +1,5 @@
 -- Test data of the customer-portal jobs (loaded by PortalFixture before the portal tests).
-truncate corporation, location_info, brands, location_staff, state_codes, customers, lf_portal_user_types, customer_contacts,
+truncate corporation, location_info, brands, location_system_configuration, system_configuration, location_staff, state_codes, customers, lf_portal_user_types, customer_contacts,
   customer_jobs, job_positions, cj_positions, wo_electronic_forms, lf_portal_users, lf_portal_user_unique_ids,
   lf_connect_vendor_values, payment_transaction_types, payments, payments_applied, web_app_requests, pending_orders, pending_order_positions,
   ws_configuration, sc_notifications, welretro_apps, welretro_app_action_logs, welretro_app_usage_logs, applicants, us_holidays, timezones, location_hours;
@@ -42,3 +42,8 @@ insert into us_holidays values ('2024-12-25', 'Y'), ('2024-11-11', 'N');
 insert into timezones values (6, 'America/Chicago', 'Y');
 insert into location_hours (corp_code, loc_code, hours_ind, mon_start_time, mon_end_time, tue_start_time, tue_end_time, wed_start_time, wed_end_time) values
   (12, 3, 'B', '08:00', '17:00', '08:00', '17:00', '08:00', '17:00');
+insert into location_system_configuration (corp_code, loc_code, email_user_id, email_user_password, email_smtp_server, email_smtp_port_no, email_requires_authentication, email_sender_ind) values
+  (12, 3, '', '', '127.0.0.1', '2525', 'N', 'O'),
+  (1, 1, '', '', '127.0.0.1', '2525', 'N', 'U');
+insert into system_configuration (corp_code, loc_code, email_user_id, email_password, email_smtp_server, email_smtp_port_no, email_requires_authentication) values
+  (1, 1, 'support@contoso.test', '', '127.0.0.1', '2525', 'N');

@@ -101,12 +101,15 @@ Endif), '') as sender_email_address
         and location_info.corp_code = ?
         and location_info.loc_code = ?";
                     // The order must match the placeholders: staff id for the sender subquery,
-                    // then corp code, then loc code.
+                    // then corp code, then loc code. The office sender subquery has no
+                    // placeholder, so the staff id is left out for it.
                     parameter = new ServiceRequest.Common.ODBCParameter[] {
                         new ServiceRequest.Common.ODBCParameter(DataManagerFunctions.GetOdbcType("VARCHAR"),
                                             locationStaffId),
                         new ServiceRequest.Common.ODBCParameter(DataManagerFunctions.GetOdbcType("INTEGER"), corpCode),
                         new ServiceRequest.Common.ODBCParameter(DataManagerFunctions.GetOdbcType("INTEGER"), locCode) };
+                    if (overrideOption == ServiceRequest.Common.EmailSender.Office)
+                        parameter = parameter.Skip(1).ToArray();
                 }
                 else if (string.IsNullOrWhiteSpace(locationStaffId))
                 {
