@@ -64,6 +64,7 @@ begin
     when 'DATETIME' then return to_char(val::text::timestamp, 'MM/DD/YYYY HH12:MI AM');
     when 'TIME' then return to_char(val::text::time, 'HH12:MI AM');
     when 'AMOUNT' then return to_char(val::text::numeric, 'FM999,999,990.00');
+    when 'UNIQUEID' then return sf_UniqueIdentifierToString(val::text);
     when 'PHONE' then return regexp_replace(val::text, '^(\d{3})(\d{3})(\d{4})$', '(\1) \2-\3');
     else return val::text;
   end case;

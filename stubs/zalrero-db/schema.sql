@@ -391,3 +391,51 @@ create table location_hours (
   fri_start_time time, fri_end_time time, sat_start_time time, sat_end_time time,
   sun_start_time time, sun_end_time time
 );
+
+-- Electronic quotes
+create table quotes_r (
+  quote_no varchar(18) primary key,
+  corp_code integer,
+  loc_code integer,
+  quote_date date,
+  quote_desc varchar(500),
+  customer_no varchar(18),
+  customer_contact_id varchar(18),
+  first_name varchar(50),
+  last_name varchar(50),
+  title varchar(50),
+  prepared_by_loc_staff_id varchar(18)
+);
+
+create table quote_line_item_r (
+  quote_line_item_id varchar(18) primary key,
+  quote_no varchar(18),
+  corp_code integer,
+  loc_code integer,
+  position varchar(100),
+  job_description varchar(500),
+  alternative_bill_rate_amt numeric(12,2),
+  pay_rate_amt numeric(12,2),
+  alternative_markup_pct numeric(8,2)
+);
+
+create table bpm_forms (
+  bpm_form_id varchar(18) primary key,
+  corp_code integer,
+  loc_code integer,
+  record_type_ind char(1),
+  entity_id varchar(18),
+  landing_form_instance_id varchar(50),
+  sent_by_staff_id varchar(18),
+  sent_to_ind char(1),
+  sent_to_entity_id varchar(18),
+  sent_to_entity_email varchar(100),
+  sent_on timestamp,
+  active_ind char(1),
+  submitted char(1),
+  submitted_on timestamp,
+  submitted_entity_id varchar(18),
+  imported char(1),
+  imported_on timestamp,
+  imported_staff_id varchar(18)
+);

@@ -2,7 +2,7 @@
 truncate corporation, location_info, brands, location_system_configuration, system_configuration, location_staff, state_codes, customers, lf_portal_user_types, customer_contacts,
   customer_jobs, job_positions, cj_positions, wo_electronic_forms, lf_portal_users, lf_portal_user_unique_ids,
   lf_connect_vendor_values, payment_transaction_types, payments, payments_applied, web_app_requests, pending_orders, pending_order_positions,
-  ws_configuration, sc_notifications, welretro_apps, welretro_app_action_logs, welretro_app_usage_logs, applicants, us_holidays, timezones, location_hours;
+  quotes_r, quote_line_item_r, bpm_forms, ws_configuration, sc_notifications, welretro_apps, welretro_app_action_logs, welretro_app_usage_logs, applicants, us_holidays, timezones, location_hours;
 insert into corporation values (1, 'Contoso Franchising', 'Y'), (12, 'Acme Staffing', 'N');
 insert into brands values (1, 'Contoso Staffing');
 insert into location_info (corp_code, loc_code, location_id, location_name, email_address, phone_1, physical_state, active_indicator, brand_id, zalrero_build_number, zalrero_version, current_timezone_id) values

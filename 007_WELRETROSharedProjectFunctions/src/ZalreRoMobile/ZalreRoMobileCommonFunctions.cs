@@ -99,7 +99,7 @@ namespace WELRETRO.Shared.ProjectFunctions.ZalreRoMobile
 
                     // Blocks synchronously on the async calls; the whole send runs on the caller's
                     // thread and any network failure lands in the catch below as an "F" result.
-                    var response = client.PostAsync("https://api.onesignal.com/notifications?c=push", jsonContent).GetAwaiter().GetResult();
+                    var response = client.PostAsync(System.Configuration.ConfigurationManager.AppSettings["AppNotificationOneSignalURL"] ?? "https://api.onesignal.com/notifications?c=push", jsonContent).GetAwaiter().GetResult();
                     var responseContent = response.Content.ReadAsStringAsync().GetAwaiter().GetResult();
 
                     Console.WriteLine($"Response: {response.StatusCode} - {responseContent}");
