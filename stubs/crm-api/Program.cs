@@ -1,7 +1,8 @@
 // Stand-in for the CRM's REST API (api/3/...), for the calls that 005_DradaTia's client makes. It
 // keeps contacts, accounts, accountContacts, contactLists, deals, dealGroups, dealStages, lists,
 // users and groups in memory: POST creates a record with a new id, PUT updates it, DELETE removes
-// it, GET lists what is stored (or one record by id). Every request needs the Api-Token header.
+// it, GET lists what is stored (or one record by id, or the user that owns an account:
+// accounts/{id}/owner). Every request needs the Api-Token header.
 // Usage: CrmApi <port> <token>
 using System;
 using System.Collections.Generic;
@@ -60,6 +61,11 @@ namespace CrmApi
             using (var reader = new StreamReader(request.InputStream, Encoding.UTF8))
                 body = reader.ReadToEnd();
             var input = string.IsNullOrWhiteSpace(body) ? null : JObject.Parse(body)[singular] as JObject;
+            if (resource == "accounts" && parts.Length == 5 && parts[4] == "owner" && request.HttpMethod == "GET")
+            {
+                var owner = Store["users"].FirstOrDefault(x => (string)x["id"] == (string)record["owner"]);
+                return owner != null ? (200, new JObject { ["user"] = owner }) : (404, new JObject { ["message"] = "No Result found for user with id " + record["owner"] });
+            }
 
             switch (request.HttpMethod)
             {

@@ -6,7 +6,8 @@ insert into dummy values (0);
 create table corporation (
   corp_code integer primary key,
   corporation_name varchar(100),
-  franchisor_flag char(1) default 'N'
+  franchisor_flag char(1) default 'N',
+  default_credit_limit_amt numeric(12,2)
 );
 
 create table location_info (
@@ -22,6 +23,8 @@ create table location_info (
   zalrero_build_number varchar(30),
   zalrero_version varchar(30),
   current_timezone_id integer,
+  bill_rate numeric(12,2),
+  pay_rate numeric(12,2),
   primary key (corp_code, loc_code)
 );
 
@@ -35,6 +38,7 @@ create table location_staff (
   corp_code integer,
   loc_code integer,
   email varchar(100),
+  start_date date,
   active_indicator char(1) default 'Y'
 );
 
@@ -140,6 +144,8 @@ create table lf_portal_user_types (
 create table customer_contacts (
   customer_contact_id varchar(18) primary key,
   customer_no varchar(18),
+  corp_code integer,
+  loc_code integer,
   first_name varchar(50),
   last_name varchar(50),
   title varchar(50),
@@ -438,4 +444,71 @@ create table bpm_forms (
   imported char(1),
   imported_on timestamp,
   imported_staff_id varchar(18)
+);
+
+-- CRM webhook sync
+create table external_apis (
+  external_api_id integer primary key,
+  api_name varchar(100)
+);
+
+create table external_sync_details (
+  external_sync_detail_id varchar(50) primary key,
+  external_api_id integer,
+  corp_code integer,
+  loc_code integer,
+  zalrero_unique_id varchar(18),
+  zalrero_sync_id varchar(50),
+  vendor_sync_id varchar(50),
+  status_ind char(1),
+  success_synced_on timestamp,
+  upd_timestamp timestamp default now()
+);
+
+create table crm_sync_details (
+  crm_sync_detail_id varchar(50) primary key,
+  external_api_id integer,
+  corp_code integer,
+  loc_code integer,
+  zalrero_id varchar(18),
+  vendor_id varchar(50),
+  vendor_account_id varchar(50),
+  json_value text,
+  sc_command text,
+  sc_generate_pk char(1),
+  sc_command_ind char(1),
+  processed char(1),
+  sc_table_name varchar(100),
+  sc_column_name varchar(100),
+  creation_time timestamp default clock_timestamp()
+);
+
+create table crm_users (
+  user_email varchar(100),
+  corp_code integer,
+  loc_code integer
+);
+
+create table crm_mappings (
+  external_api_id integer,
+  crm_name varchar(100),
+  zalrero_name varchar(100),
+  process char(1),
+  custom_field char(1),
+  zalrero_db_name varchar(100)
+);
+
+create table industry_categories (
+  industry_category_id integer primary key,
+  industry_category_desc varchar(100)
+);
+
+create table marketing_source (
+  marketing_source_id integer primary key,
+  marketing_source_desc varchar(100)
+);
+
+create table workers_comp_codes (
+  workers_comp_code varchar(10) primary key,
+  workers_comp_desc varchar(100)
 );

@@ -2,6 +2,7 @@
 truncate corporation, location_info, brands, location_system_configuration, system_configuration, location_staff, state_codes, customers, lf_portal_user_types, customer_contacts,
   customer_jobs, job_positions, cj_positions, wo_electronic_forms, lf_portal_users, lf_portal_user_unique_ids,
   lf_connect_vendor_values, payment_transaction_types, payments, payments_applied, web_app_requests, pending_orders, pending_order_positions,
+  external_apis, external_sync_details, crm_sync_details, crm_users, crm_mappings, industry_categories, marketing_source, workers_comp_codes,
   quotes_r, quote_line_item_r, bpm_forms, ws_configuration, sc_notifications, welretro_apps, welretro_app_action_logs, welretro_app_usage_logs, applicants, us_holidays, timezones, location_hours;
 insert into corporation values (1, 'Contoso Franchising', 'Y'), (12, 'Acme Staffing', 'N');
 insert into brands values (1, 'Contoso Staffing');
@@ -10,7 +11,7 @@ insert into location_info (corp_code, loc_code, location_id, location_name, emai
   (12, 3, 'DAL', 'Dallas Office', 'dallas@acme.test', '2145550100', 'TX', 'Y', 1, 'B100', '9.1', 6),
   (12, 4, 'AUS', 'Austin Office', 'austin@acme.test', '5125550100', 'TX', 'Y', 1, 'B100', '9.1', null),
   (12, 5, 'ELP', 'El Paso Office', 'elpaso@acme.test', '9155550100', 'TX', 'N', 1, 'B100', '9.1', null);
-insert into location_staff values ('012003000000000099', 12, 3, 'staff@acme.test', 'Y');
+insert into location_staff (location_staff_id, corp_code, loc_code, email, active_indicator) values ('012003000000000099', 12, 3, 'staff@acme.test', 'Y');
 insert into state_codes values ('TX', 'Texas'), ('CA', 'California');
 insert into customers (customer_no, customer_name, corp_code, loc_code, invoice_type_ind, last_used_date) values
   ('012003000000000001', 'Globex', 12, 3, 'P', '2024-05-01');
@@ -47,3 +48,11 @@ insert into location_system_configuration (corp_code, loc_code, email_user_id, e
   (1, 1, '', '', '127.0.0.1', '2525', 'N', 'U');
 insert into system_configuration (corp_code, loc_code, email_user_id, email_password, email_smtp_server, email_smtp_port_no, email_requires_authentication) values
   (1, 1, 'support@contoso.test', '', '127.0.0.1', '2525', 'N');
+update corporation set default_credit_limit_amt = 5000 where corp_code = 12;
+insert into external_apis values (1, 'SyncCustomerToCRM'), (2, 'SyncCustomerContactToCRM'), (3, 'SyncCustomerJobToCRM');
+insert into external_sync_details (external_sync_detail_id, external_api_id, corp_code, loc_code, zalrero_unique_id, vendor_sync_id, status_ind) values
+  ('sync-1', 1, 12, 3, '012003000000000001', '501', 'S');
+insert into crm_users values ('owner@acme.test', 12, 3);
+insert into crm_mappings values (2, 'Contact Type', 'ContactType', 'Y', 'Y', 'contact_type');
+insert into industry_categories values (7, 'Logistics');
+insert into marketing_source values (4, 'Referral');

@@ -92,7 +92,7 @@ namespace WELRETRO.Shared.ProjectFunctions.CRM
                 }
             }, "GetVendorAccountIdByVendorId")?.Output?.FirstOrDefault();
             // Check if the column exists and is not null
-            object val = null;
+            Newtonsoft.Json.Linq.JToken val = null;
             // A missing row, missing column, null value or non-numeric value all fall through to
             // 0, which callers cannot tell apart from "no vendor".
             if (row != null &&
