@@ -7,7 +7,7 @@ set -euo pipefail
 here=$(cd "$(dirname "$0")" && pwd)
 need=""
 command -v pg_ctlcluster >/dev/null || need="$need postgresql"
-[ -f /usr/lib/x86_64-linux-gnu/odbc/psqlodbcw.so ] || need="$need odbc-postgresql"
+dpkg -s odbc-postgresql >/dev/null 2>&1 || need="$need odbc-postgresql"
 command -v odbcinst >/dev/null || need="$need unixodbc"
 if [ -n "$need" ]; then
   (apt-get update -qq || true)
