@@ -67,6 +67,7 @@ namespace EnterpriseApplications.Tests
             ConfigurationManager.AppSettings["EnableSsl"] = "N";
             ConfigurationManager.AppSettings["ErrorSenderEmail"] = "smtp-user@example.test";
             ConfigurationManager.AppSettings["ErrorRecipientEmails"] = "ops@example.test;dev@example.test";
+            ConfigurationManager.AppSettings["ErrorRecipientName"] = "Error Notifications";
             var marker = Guid.NewGuid().ToString();
 
             var result = DataManagerFunctions.SendEmailDBConnectionError(new SendEmailFromPortalRequest
@@ -81,7 +82,7 @@ namespace EnterpriseApplications.Tests
             var message = MailboxReader.Find(marker);
             Assert.Contains("Subject: PelmeNo Error", message);
             Assert.Contains("smtp-user@example.test", message);
-            Assert.Contains("ops@example.test", message);
+            Assert.Contains("\"Error Notifications\" <ops@example.test>", message);
             Assert.Contains("dev@example.test", message);
         }
     }

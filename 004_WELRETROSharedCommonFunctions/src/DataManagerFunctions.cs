@@ -93,16 +93,16 @@ namespace WELRETRO.Shared.CommonFunctions
 
     /// <summary>
     /// Mails the request's body to its recipients with the Host, Port, UserName, Password, EnableSsl
-    /// and ErrorSenderEmail settings.
+    /// and ErrorSenderEmail settings; without a recipient name, ErrorRecipientName names them.
     /// </summary>
     public static BaseResponse SendEmailDBConnectionError(SendEmailFromPortalRequest request)
     {
       return EmailFunctions.SendEmail(new SendEmailCriteria
       {
         SenderEmail = GetAppSetting("ErrorSenderEmail"),
-        SenderName = ConfigurationManager.AppSettings["ErrorRecipientName"] ?? "",
+        SenderName = "",
         RecipientEmail = request.RecipientEmail,
-        RecipientName = request.RecipientName,
+        RecipientName = string.IsNullOrWhiteSpace(request.RecipientName) ? ConfigurationManager.AppSettings["ErrorRecipientName"] : request.RecipientName,
         CCEmail = request.CCEmail,
         Subject = request.EmailSubject,
         RawMessage = request.EmailBody,
