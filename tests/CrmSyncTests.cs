@@ -77,9 +77,11 @@ namespace EnterpriseApplications.Tests
             var membership = JObject.Parse(crm.GetStringAsync("api/3/contactLists").Result)["contactLists"].Single(x => (string)x["contact"] == id);
             Assert.Equal((list, 1), ((string)membership["list"], (int)membership["status"]));
 
-            var updated = Call("SyncActiveCampaignCustomerContact", Contact(id, "Y", "").Select(x => x.Replace("Ann", "Anne")).ToArray());
+            var updated = Call("SyncActiveCampaignCustomerContact", Contact(id, "Y", "").Select(x => x == "ContactType::Billing" ? "ContactType::" : x.Replace("Ann", "Anne")).ToArray());
             Assert.Equal(id, Value(updated, "VendorCustomerContactId"));
-            Assert.Equal("Anne", (string)Stored("contact", id)["firstName"]);
+            stored = Stored("contact", id);
+            Assert.Equal("Anne", (string)stored["firstName"]);
+            Assert.Equal("Billing", (string)stored["fieldValues"].Single(x => (string)x["field"] == "29")["value"]);
 
             var deleted = Call("SyncActiveCampaignCustomerContact", Contact(id, "N", ""));
             Assert.Equal("S", deleted.Element("ResponseCode").Value);

@@ -90,10 +90,10 @@ namespace EnterpriseApplications.Tests
         public void CommandsAreBuiltFromTheChangedFields()
         {
             var job = new CustomerJobRequest { CorpCode = 12, LocCode = 3, CustomerNo = "012003000000000001", JobName = "Dock", JobCity = "O'Fallon", BillRateAmount = 21.5m, PayRateAmount = 14m, IsActive = "Y" };
-            Assert.Equal("INSERT INTO CUSTOMER_JOBS (customer_job_id,corp_code,loc_code,customer_no,workers_comp_code,job_name,job_state,bill_rate_amt,pay_rate_amt,job_city,active_indicator) VALUES ('@PrimaryKey',12,3,'012003000000000001','NULL','Dock','NULL',21.5,14,'O''Fallon','Y')",
+            Assert.Equal("INSERT INTO CUSTOMER_JOBS (customer_job_id,corp_code,loc_code,customer_no,workers_comp_code,job_name,job_state,bill_rate_amt,pay_rate_amt,job_city,active_indicator) VALUES ('@PrimaryKey',12,3,'012003000000000001',NULL,'Dock',NULL,21.5,14,'O''Fallon','Y')",
                 CRMFunctions.DetermineCustomerJobsCommand(job, "Insert").Result);
-            job.UpdatedFields = new List<string> { "job_name", "bill_rate_amt" };
-            Assert.Equal("UPDATE CUSTOMER_JOBS SET job_name = 'Dock', bill_rate_amt = 21.5 WHERE customer_job_id = '@PrimaryKey'", CRMFunctions.DetermineCustomerJobsCommand(job, "Update").Result);
+            job.UpdatedFields = new List<string> { "workers_comp_code", "job_name", "bill_rate_amt" };
+            Assert.Equal("UPDATE CUSTOMER_JOBS SET workers_comp_code = NULL, job_name = 'Dock', bill_rate_amt = 21.5 WHERE customer_job_id = '@PrimaryKey'", CRMFunctions.DetermineCustomerJobsCommand(job, "Update").Result);
             job.UpdatedFields = new List<string>();
             Assert.Equal("", CRMFunctions.DetermineCustomerJobsCommand(job, "Update").Result);
 

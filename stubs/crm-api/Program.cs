@@ -1,8 +1,8 @@
 // Stand-in for the CRM's REST API (api/3/...), for the calls that 005_DradaTia's client makes. It
 // keeps contacts, accounts, accountContacts, contactLists, deals, dealGroups, dealStages, lists,
-// users and groups in memory: POST creates a record with a new id, PUT updates it, DELETE removes
-// it, GET lists what is stored (or one record by id, or the user that owns an account:
-// accounts/{id}/owner). Every request needs the Api-Token header.
+// users and groups in memory: POST creates a record with a new id, PUT updates it (keeping the
+// custom fields it does not name), DELETE removes it, GET lists what is stored (or one record by
+// id, or the user that owns an account: accounts/{id}/owner). Every request needs the Api-Token header.
 // Usage: CrmApi <port> <token>
 using System;
 using System.Collections.Generic;
@@ -76,6 +76,11 @@ namespace CrmApi
                     records.Add(input);
                     return (201, new JObject { [singular] = input });
                 case "PUT" when record != null && input != null:
+                    // Custom fields (contacts' fieldValues, deals' and accounts' fields): an update
+                    // changes the fields it names and keeps the others.
+                    foreach (var (name, key) in new[] { ("fieldValues", "field"), ("fields", "customFieldId") })
+                        if (input[name] is JArray named && record[name] is JArray stored)
+                            input[name] = new JArray(stored.Where(x => !named.Any(y => (string)y[key] == (string)x[key])).Concat(named));
                     record.Merge(input, new JsonMergeSettings { MergeArrayHandling = MergeArrayHandling.Replace });
                     return (200, new JObject { [singular] = record });
                 case "DELETE" when record != null:

@@ -310,21 +310,10 @@ namespace WELRETRO.Shared.ProjectFunctions.CRM
             AddFieldAlways("corp_code", request.CorpCode, columns, values, isNumeric: true);
             AddFieldAlways("loc_code", request.LocCode, columns, values, isNumeric: true);
             AddFieldAlways("customer_no", request.CustomerNo, columns, values);
-            AddFieldAlways(
-                "workers_comp_code",
-                string.IsNullOrWhiteSpace(request.WorkersCompCode)
-                    ? "NULL"
-                    : request.WorkersCompCode,
-                columns,
-                values
-
-            );
+            AddFieldAlways("workers_comp_code", request.WorkersCompCode, columns, values);
 
             AddFieldAlways("job_name", request.JobName, columns, values);
-            AddFieldAlways("job_state",
-                string.IsNullOrWhiteSpace(request.JobState) ? "NULL" : request.JobState,
-    columns,
-    values);
+            AddFieldAlways("job_state", request.JobState, columns, values);
             AddFieldAlways("bill_rate_amt", request.BillRateAmount, columns, values, isNumeric: true);
             AddFieldAlways("pay_rate_amt", request.PayRateAmount, columns, values, isNumeric: true);
 
@@ -345,15 +334,7 @@ namespace WELRETRO.Shared.ProjectFunctions.CRM
             AddUpdateClause("corp_code", request.CorpCode, clauses, request.UpdatedFields, isNumeric: true);
             AddUpdateClause("loc_code", request.LocCode, clauses, request.UpdatedFields, isNumeric: true);
             AddUpdateClause("customer_no", request.CustomerNo, clauses, request.UpdatedFields);
-            AddUpdateClause(
-    "workers_comp_code",
-    string.IsNullOrWhiteSpace(request.WorkersCompCode)
-        ? "NULL"
-        : request.WorkersCompCode,
-    clauses,
-    request.UpdatedFields
-
-);
+            AddUpdateClause("workers_comp_code", request.WorkersCompCode, clauses, request.UpdatedFields);
 
 
             AddUpdateClause("job_name", request.JobName, clauses, request.UpdatedFields);
