@@ -32,15 +32,15 @@ namespace EnterpriseApplications.Tests
             Assert.Equal((ServiceStatus.Success, "Customer insert command prepared successfully."), (inserted.ResponseCode, inserted.Message));
             var command = Queued("sc_command", "customers");
             Assert.StartsWith("INSERT INTO Customers (customer_no,", command);
-            // The credit limit and the industry category are read by camel-case column names
-            // (Default_Credit_Limit_Amt, Industry_Category_ID), which PostgreSQL lower-cases, so they are 0 here.
-            foreach (var part in new[] { "'@PrimaryKey'", "'Initech'", "'TX'", "credit_limit_amt", "marketing_source_id", "industry_category_id" })
+            // The corporation's credit limit, the office's first staff member as sales person, and the
+            // marketing source and industry category by their names.
+            foreach (var part in new[] { "'@PrimaryKey'", "'Initech'", "'TX'", ",5000.00,", "'012003000000000099'" })
                 Assert.Contains(part, command);
-            Assert.EndsWith(",12,3,4,0)", command);
+            Assert.EndsWith(",12,3,4,7)", command);
             Assert.Equal("I|Y|customer_no|{\"id\":777}|777", Queued("sc_command_ind || '|' || sc_generate_pk || '|' || sc_column_name || '|' || json_value || '|' || vendor_id", "customers"));
 
             // Vendor 501 is already synced to customer 12-3-1, so only the changed name is updated.
-            var updated = CRMFunctions.SyncCRMCustomertoZalreRo(new CustomerRequest { JsonData = "{}", VendorId = 501, CorpCode = 12, LocCode = 3, CustomerName = "Globex Corp", UpdatedFields = new List<string> { "Name" } }).Result;
+            var updated = CRMFunctions.SyncCRMCustomertoZalreRo(new CustomerRequest { JsonData = "{}", VendorId = 501, CorpCode = 12, LocCode = 3, CustomerNo = "12-3-1", CustomerName = "Globex Corp", UpdatedFields = new List<string> { "Name" } }).Result;
             Assert.Equal("Customer update command prepared successfully.", updated.Message);
             Assert.Equal("UPDATE Customers SET customer_name = 'Globex Corp' WHERE customer_no = '012003000000000001'|U|N", Queued("sc_command || '|' || sc_command_ind || '|' || sc_generate_pk", "customers"));
 
@@ -58,6 +58,12 @@ namespace EnterpriseApplications.Tests
             Assert.Equal("INSERT INTO CUSTOMER_CONTACTS (customer_contact_id,customer_no,loc_code,corp_code,email,first_name,last_name,phone,active_indicator,sales_contact,accounts_payable_contact) VALUES ('@PrimaryKey','012003000000000001',3,12,'cy@globex.test','Cy','Ng','555-0199','Y','Y','N')|I|501",
                 Queued("sc_command || '|' || sc_command_ind || '|' || vendor_account_id", "customer_contacts"));
             Assert.Equal("Account OwnerId cannot be null or zero.", CRMFunctions.SyncCRMCustomerContacttoZalreRo(new CustomerContactRequest { JsonData = "{}" }).Result.Message);
+
+            // Contact 8 is already synced to Ann, so its change is queued as an update of her row.
+            var synced = CRMFunctions.SyncCRMCustomerContacttoZalreRo(new CustomerContactRequest { JsonData = "{\"contact\":8}", VendorId = 8, VendorAccountId = 501, CorpCode = 12, LocCode = 3, FirstName = "Annie", LastName = "Lee", Email = "ann@globex.test", Phone = "2145550111", Title = "Buyer" }).Result;
+            Assert.Equal("Customer contact update command prepared successfully.", synced.Message);
+            Assert.Equal("U|N|012003000000000011", Queued("sc_command_ind || '|' || sc_generate_pk || '|' || zalrero_id", "customer_contacts"));
+            Assert.StartsWith("UPDATE CUSTOMER_CONTACTS SET first_name = 'Annie'", Queued("sc_command", "customer_contacts"));
         }
 
         [Fact]
@@ -72,8 +78,9 @@ namespace EnterpriseApplications.Tests
             Assert.Null(CRMFunctions.GetAccountOwnerEmail(account, "wrong-token", Crm).Result);
 
             var job = new CustomerJobRequest { JsonData = "{}", CustomerJobId = 31, VendorAccountId = account, APIPassword = Token, BaseURL = Crm, JobName = "Dock" };
-            // Past the office lookup the job reads its rates with "select top 1", which only the real database runs.
-            Assert.Equal("Not getting payrate and bill rate for this location", CRMFunctions.SyncCRMCustomerJobstoZalreRo(job).Result.Message);
+            Assert.Equal("Customer Job synced successfully.", CRMFunctions.SyncCRMCustomerJobstoZalreRo(job).Result.Message);
+            // The owner's office (12-3) and its rates.
+            Assert.Equal("INSERT INTO CUSTOMER_JOBS (customer_job_id,corp_code,loc_code,customer_no,workers_comp_code,job_name,job_state,bill_rate_amt,pay_rate_amt) VALUES ('@PrimaryKey',12,3,'@CustomerNo',NULL,'Dock',NULL,21.50,14.00)|I|31", Queued("sc_command || '|' || sc_command_ind || '|' || vendor_id", "customer_jobs"));
             var unknownAccount = new CustomerJobRequest { JsonData = "{}", CustomerJobId = 31, VendorAccountId = 999999, APIPassword = Token, BaseURL = Crm };
             Assert.Equal("Owner email address not found for Vendor ID 999999.", CRMFunctions.SyncCRMCustomerJobstoZalreRo(unknownAccount).Result.Message);
         }
@@ -104,9 +111,8 @@ namespace EnterpriseApplications.Tests
         [Fact]
         public void CustomFieldsMapOntoZalreRoColumns()
         {
-            // PostgreSQL returns crm_name lower-case, so the CRM name of a mapping stays empty here.
             var mapping = Assert.Single(CRMFunctions.GetCRMMappingFields(2));
-            Assert.Equal(("ContactType", "contact_type", "Y"), (mapping.ZalreroName, mapping.ZalreRoDbName, mapping.CustomField));
+            Assert.Equal(("Contact Type", "ContactType", "contact_type", "Y"), (mapping.CrmName, mapping.ZalreroName, mapping.ZalreRoDbName, mapping.CustomField));
             Assert.Empty(CRMFunctions.GetCRMMappingFields(99));
 
             var mappings = new List<CRMMappingField>

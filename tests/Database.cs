@@ -4,6 +4,10 @@ using System.Data.Odbc;
 using WELRETRO.Shared.CommonFunctions;
 using WELRETRO.Shared.Models.New.Request.Common;
 
+// The jobs read their settings from ConfigurationManager.AppSettings, which the tests set as the
+// program does; one test at a time, so that no test sees another's settings.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace EnterpriseApplications.Tests
 {
     /// <summary>

@@ -48,7 +48,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void CandidatesLogInByTheirMobilePhone()
+        public void CandidatesLogInByTheirMobilePhoneOrAToken()
         {
             var byPhone = ZalreRo.GetLoginUserFromEmailOrPhone(new GetLoginUserFromEmailOrPhoneRequest { AccessID = "access-phone", Token = "token-1", RecordType = GetLoginUserFromEmailOrPhoneRequest.RecordTypeInd.Candidate, LoginUserFromEmailOrPhone = GetLoginUserFromEmailOrPhoneRequest.LoginUserFromEmailOrPhoneType.Phone });
             var user = Assert.Single(byPhone.LoginUserList);
@@ -56,6 +56,10 @@ namespace EnterpriseApplications.Tests
 
             Assert.Empty(ZalreRo.GetLoginUserFromEmailOrPhone(new GetLoginUserFromEmailOrPhoneRequest { AccessID = "access-phone", Token = "wrong", RecordType = GetLoginUserFromEmailOrPhoneRequest.RecordTypeInd.Candidate }).LoginUserList);
             Assert.Empty(ZalreRo.GetLoginUserFromEmailOrPhone(new GetLoginUserFromEmailOrPhoneRequest { AccessID = "access-phone", Token = "token-1", RecordType = GetLoginUserFromEmailOrPhoneRequest.RecordTypeInd.Employee }).LoginUserList);
+
+            // The token's request names the portal e-mail; the user logs in with the stored password.
+            var byToken = ZalreRo.GetLoginUserFromEmailOrPhone(new GetLoginUserFromEmailOrPhoneRequest { AccessID = "access-token", Token = "token-2", RecordType = GetLoginUserFromEmailOrPhoneRequest.RecordTypeInd.Candidate, LoginUserFromEmailOrPhone = GetLoginUserFromEmailOrPhoneRequest.LoginUserFromEmailOrPhoneType.ByToken });
+            Assert.Equal((AnnUser, Ann), (Assert.Single(byToken.LoginUserList).LfPortalUserId, byToken.LoginUserList[0].UniqueId));
         }
 
         [Fact]
@@ -91,6 +95,7 @@ namespace EnterpriseApplications.Tests
             Assert.Null(CustomerFunctions.GetCustomerPhoneExists(new CustomerCriteria { CustomerContactId = "2145550122" }).email);
             Assert.Equal("ann@globex.test", CustomerFunctions.GetUserId(new CustomerCriteria { CustomerId = "12-3-1", FirstName = "ann", LastName = "LEE" }).email);
             Assert.Null(CustomerFunctions.GetUserId(new CustomerCriteria { CustomerId = "12-3-1", FirstName = "Bob", LastName = "Ray" }).email);
+            Assert.Equal("ann@globex.test", CustomerFunctions.GetUserIdLink(new CustomerCriteria { CustomerId = "AGREE-1" }).customerNo);
             Assert.Equal(AnnUser, CustomerFunctions.GetPortalIdFromCustomerNo(new CustomerContactsCriteria { customerNo = "012003000000000001" }).LfPortalUserId);
         }
 
@@ -104,8 +109,22 @@ namespace EnterpriseApplications.Tests
             var notification = Assert.Single(PortalCommonFunctions.GetNotifications(new GetNotificationsRequest { EntityParentID = "012003000000000099" }).NotificationList);
             Assert.Equal(("012003000000000131", "Quote (12-3-141) is ready for review", new DateTime(2024, 6, 3, 14, 30, 0)), (notification.NotificationID, notification.Message, notification.NotificationTime));
 
-            // sp_GetPortalAccessRights is called with "execute", which only the real database runs.
-            Assert.Equal(ServiceStatus.Fail, PortalCommonFunctions.GetPortalAccessRights(new GetPortalAccessRightsRequest { EntityId = Ann, CallerInd = "C", SecurityAccessName = "Quotes_Search_pg" }).ResponseCode);
+        }
+
+        [Fact]
+        public void AccessRightsFollowTheContactsUserType()
+        {
+            var rights = PortalCommonFunctions.GetPortalAccessRights(new GetPortalAccessRightsRequest { EntityId = Bob, CallerInd = "C", SecurityAccessName = "Contact_Edit_btn" });
+            Assert.Equal(ServiceStatus.Success, rights.ResponseCode);
+            Assert.Equal(new[] { "Contact_Add_btn:F", "Contact_Edit_btn:D", "Quotes_Search_pg:F" }, rights.PortalAccessRightsOutput.Select(x => x.security_name + ":" + x.access_ind));
+
+            // A viewer may not edit a contact; an administrator may, and may add one.
+            Assert.Equal("Invalid user access", CustomerFunctions.UpdateCustomerContacts(new CustomerContactsCriteria { customerContactId = "12-3-12", radioNumber = "R-12" }).ErrorMessage);
+            Assert.Equal(ServiceStatus.Success, CustomerFunctions.UpdateCustomerContacts(new CustomerContactsCriteria { customerContactId = "12-3-11", phone = "2145550199", radioNumber = "R-7", portalUserTypeId = "2" }).ResponseCode);
+            Assert.Equal("2145550199|R-7|2", Scalar("select phone || '|' || radio_number || '|' || portal_user_type_id from customer_contacts where customer_contact_id = ?", Ann));
+            var added = CustomerFunctions.UpdateCustomerContacts(new CustomerContactsCriteria { customerNo = "012003000000000001", title = "Clerk", portalUserTypeId = "2" });
+            Assert.Equal(ServiceStatus.Success, added.ResponseCode);
+            Assert.Equal("Clerk", Scalar("select title from customer_contacts where customer_contact_id = ?", added.totalRecords));
         }
 
         [Fact]
@@ -136,6 +155,13 @@ namespace EnterpriseApplications.Tests
 
             Assert.Equal(WELRETRO.Shared.Models.Common.Components.ServiceStatus.Success, result.ResponseCode);
             Assert.Equal("1:opened:2024-06-03 09:15:00,2:closed:2024-06-03 09:15:00", Scalar("select string_agg(welretro_app_action_log_id || ':' || action_value || ':' || action_time, ',' order by welretro_app_action_log_id) from welretro_app_action_logs where welretro_app_id = welretro_app_action_log_id"));
+
+            // A usage is counted once a day: the second use on the same day updates the day's row.
+            var usage = Action(TrackDetail.AppType.Customer, "");
+            usage.LogTypeInd = TrackDetail.LogType.Usage;
+            ZalreRo.Track(new TrackDetailRequest { TrackDetailCriteria = new TrackDetailCriteria { TrackDetailList = new() { usage } } });
+            ZalreRo.Track(new TrackDetailRequest { TrackDetailCriteria = new TrackDetailCriteria { TrackDetailList = new() { usage } } });
+            Assert.Equal("1:Quotes_Search_pg:2:2024-06-03", Scalar("select string_agg(welretro_app_usage_log_id || ':' || functionality_name || ':' || usage_count || ':' || usage_date, ',') from welretro_app_usage_logs"));
         }
 
         [Fact]
@@ -145,6 +171,7 @@ namespace EnterpriseApplications.Tests
 
             Assert.Equal(WELRETRO.Shared.Models.Common.Components.ServiceStatus.Success, ApplicantFunctions.EmpOnBoarding_UpdateVendorI9EmployeeID(request).ResponseCode);
             Assert.Equal("~i9~V-77", Scalar("select security_answer1 from applicants where applicant_id = '012003000000000161'"));
+            Assert.Equal("V-77", Assert.Single(ApplicantFunctions.EmpOnBoarding_GetVendorI9EmployeeID(request).VendorI9EmployeeID).VendorI9EmployeeID);
             Assert.Equal(WELRETRO.Shared.Models.Common.Components.ServiceStatus.Failure, ApplicantFunctions.EmpOnBoarding_UpdateVendorI9EmployeeID(new I9Request { WebServicesCriteria = new I9Criteria { ApplicantID = "012003000000000161" } }).ResponseCode);
             Assert.Equal(WELRETRO.Shared.Models.Common.Components.ServiceStatus.Failure, ApplicantFunctions.EmpOnBoarding_GetVendorI9EmployeeID(new I9Request { WebServicesCriteria = new I9Criteria() }).ResponseCode);
         }
@@ -192,16 +219,15 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void PrimaryKeysFallBackToCorpAndLocZeroWithoutTheFranchisorQuery()
+        public void PrimaryKeysAreNumberedInTheFranchisorsOffice()
         {
-            // FranchisorCorpLocCode's "select Top 1" runs only on the real database, so the codes stay 0.
             DataManagerFunctions.FranchisorCorpLocCode(out int corp, out int loc);
             PortalCommonFunctions.FranchisorCorpLocCode(out int portalCorp, out int portalLoc);
-            Assert.Equal((0, 0, 0, 0), (corp, loc, portalCorp, portalLoc));
+            Assert.Equal((1, 1, 1, 1), (corp, loc, portalCorp, portalLoc));
 
             var column = "key_" + Guid.NewGuid().ToString("N");
-            Assert.Equal("000000000000000001", DataManagerFunctions.GetNextPrimaryKeyId(column));
-            Assert.Equal("000000000000000002", DataManagerFunctions.GetNextPrimaryKeyId(column));
+            Assert.Equal("001001000000000001", DataManagerFunctions.GetNextPrimaryKeyId(column));
+            Assert.Equal("001001000000000002", DataManagerFunctions.GetNextPrimaryKeyId(column));
         }
     }
 }

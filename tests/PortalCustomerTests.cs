@@ -13,9 +13,7 @@ using ZalreRo = WELRETRO.Shared.ProjectFunctions.ZalreRoCommonFunctions.ZalreRoC
 namespace EnterpriseApplications.Tests
 {
     /// <summary>
-    /// Customer-portal jobs of 007 on rows of tests/data/portal.sql. PostgreSQL lower-cases unquoted
-    /// aliases, so values mapped through camel-case aliases (dropdown ID/Description, payment
-    /// columns) come back empty here; those jobs are checked by the rows they return.
+    /// Customer-portal jobs of 007 on rows of tests/data/portal.sql.
     /// </summary>
     [Collection("Portal database")]
     public class PortalCustomerTests : PortalData
@@ -28,7 +26,7 @@ namespace EnterpriseApplications.Tests
             Assert.Equal(("012003000000000051", "12-3-51"), (CustomerFunctions.GetWorkOrderNo(new WorkOrderNoCriteria { Id = "FIRST-1" }) is var wo ? (wo.WorkOrderNo, wo.WorkOrderNoString) : default));
             Assert.Null(CustomerFunctions.GetWorkOrderNo(new WorkOrderNoCriteria { Id = "NONE" }).WorkOrderNo);
             Assert.Equal("WOFORM-1", CustomerFunctions.GetWoFormInstId(new WorkOrderNoCriteria { Id = "12-3-51" }).WoFormInstId);
-            Assert.NotNull(CustomerFunctions.GetElectronicFormWO(new WorkOrderNoCriteria { Id = "12-3-51" }));
+            Assert.Equal("1", CustomerFunctions.GetElectronicFormWO(new WorkOrderNoCriteria { Id = "12-3-51" }).totalRecords);
 
             var contact = CustomerFunctions.GetCustomerContactFromWoElectronicFormID(new GetCustomerContactFromWoElectronicFormIDRequest { AgreeFormInstID = "AGREE-1" });
             var row = Assert.Single(contact._CustomerContactsFromWoElectronicFormIDOutput);
@@ -55,7 +53,7 @@ namespace EnterpriseApplications.Tests
         public void CustomerAndItsJobsAndContactsAreRead()
         {
             var customer = CustomerFunctions.GetCustomer(new CustomerCriteria { CustomerContactId = Ann });
-            Assert.Equal(("Globex", "12-3-1", "May 01, 2024", "Dallas Office", "Administrator"), (customer.customerName, customer.customerNoShort, customer.lastUsedDate, customer.locName, customer.userTypeName));
+            Assert.Equal(("Globex", "12-3-1", "May 01, 2024", "Dallas Office", "Administrator", "Ann Lee"), (customer.customerName, customer.customerNoShort, customer.lastUsedDate, customer.locName, customer.userTypeName, customer.contactName));
 
             var position = Assert.Single(CustomerFunctions.GetCustomerJobPositions(new CustomerJobsCriteria { customerJobId = Warehouse })._CustomerJobPositionsOutput);
             Assert.Equal(("Forklift Driver", "2"), (position.JobPosition, position.WorkersRequested));
@@ -64,6 +62,7 @@ namespace EnterpriseApplications.Tests
             Assert.Equal(new[] { "Ann", "Bob" }, contacts.Select(x => x.firstName).OrderBy(x => x));
             var one = Assert.Single(CustomerFunctions.GetCustomerContacts(new CustomerContactsCriteria { customerNo = "12-3-1", customerContactId = "12-3-12" })._CustomerContactsOutput);
             Assert.Equal("12-3-12", one.customerContactIdShort);
+            Assert.Equal("R-11", contacts.Single(x => x.firstName == "Ann").radioNumber);
 
             Assert.Equal("V-900", CustomerFunctions.GetCustomerVendorId(new CustomerCriteria { CustomerId = Globex }).VendorId);
             var office = Assert.Single(CustomerFunctions.GetCustomerContactOffices(new LoginCriteria { PortalUserId = "ann@globex.test" })._CustomerContactOfficeOutput);
@@ -107,31 +106,21 @@ namespace EnterpriseApplications.Tests
             Assert.Equal(2, CustomerFunctions.GetDropDownReportToContact(new CustomerJobsCriteria { customerNo = Globex }).DropdownValues.Length);
             // The two user types and the fixed "No Access" row.
             Assert.Equal(3, CustomerFunctions.GetDropDownGetUserType().DropdownValues.Length);
-            Assert.Single(CustomerFunctions.GetDropDownPositions().DropdownValues);
+            Assert.Equal(new[] { ("012003000000000031", "Forklift Driver"), ("012003000000000032", "Picker") }, CustomerFunctions.GetDropDownPositions().DropdownValues.Select(x => (x.DataValue, x.DisplayValue)));
+            var office = Assert.Single(CustomerFunctions.GetDropDownGetCustomerContactOffices(new CustomerContactOfficesCriteria { Email = "ann@globex.test", CustomerNo = Globex }).DropdownValues);
+            Assert.Equal(("12-3", "Dallas Office"), (office.DataValue, office.DisplayValue));
             Assert.Equal(2, ZalreRo.GetDropDown(new WELRETRO.Shared.Models.New.Request.SqlManagerRequest { CallerInd = WELRETRO.Shared.Models.New.Request.SqlManagerRequest.SQLCallerInd.JobPositions, DSN = Database.DSN, ProjectName = WELRETRO.Shared.Models.New.Request.Common.ProjectNames.NA }).DropdownValues.Length);
         }
 
         [Fact]
         public void PaymentsAndInvoiceRowsAreRead()
         {
-            Assert.Single(CustomerFunctions.GetCustomerPayments(new CustomerContactsCriteria { customerNo = "12-3-1" })._InvoicePayments);
+            var payment = Assert.Single(CustomerFunctions.GetCustomerPayments(new CustomerContactsCriteria { customerNo = "12-3-1" })._InvoicePayments);
+            Assert.Equal(("12-3-81", "May 02, 2024", "1001", "Check", "1,234.50"), (payment.PaymentNo, payment.TransactionDate, payment.CheckNumber, payment.TransactionType, payment.TransactionAmount));
             Assert.Null(CustomerFunctions.GetCustomerPayments(new CustomerContactsCriteria { customerNo = "12-3-1", corpCode = "12", locCode = "4" })._InvoicePayments);
 
             var invoice = CustomerFunctions.FormatCustomerInvoices(JObject.FromObject(new { inv_amt = "10.00", inv_balance_amt = "2.00", customer_job_name = "N/A", inv_date = "May 01, 2024", inv_date_sort = "2024-05-01", inv_due_date = "May 31, 2024", inv_due_date_sort = "2024-05-31", inv_no = "12-3-91", payments_applied_count = "1" }));
             Assert.Equal(("10.00", "2.00", "12-3-91", "1"), (invoice.Amount, invoice.Balance, invoice.InvoiceNo, invoice.PaymentsAppliedCount));
-        }
-
-        [Fact]
-        public void JobsBehindPortalAccessRightsStopAtTheAccessCheck()
-        {
-            // sp_GetPortalAccessRights is called with "execute", which only the real database runs.
-            Assert.Equal("Invalid user access", CustomerFunctions.GetInvoices(new InvoicesRequest { InvoicesCriteria = new InvoicesCriteria { CustomerContactId = Ann } }).ErrorMessage);
-            Assert.Equal("Invalid user access", CustomerFunctions.GetInvoiceDetail(new InvoiceDetailRequest { CustomerContactId = Ann }).ErrorMessage);
-            Assert.Equal("Invalid user access", CustomerFunctions.GetQuotes(new QuotesRequest { QuotesCriteria = new QuotesCriteria { CustomerContactId = Ann } }).ErrorMessage);
-            Assert.Equal("Invalid user access", CustomerFunctions.GetDocuments(new GetDocumentsRequest { DocumentsCriteria = new DocumentsCriteria { CustomerContactId = Ann } }).ErrorMessage);
-            Assert.Equal("Invalid user access", CustomerFunctions.GetDocumentDetail(new GetDocumentDetailRequest { CustomerContactId = Ann }).ErrorMessage);
-            Assert.Equal("Invalid user access", CustomerFunctions.PlaceOrder(new PlaceOrderRequest { PlaceOrderCriteria = new PlaceOrderCriteria { CustomerContactId = Ann } }).ErrorMessage);
-            Assert.Equal("Invalid user access", CustomerFunctions.UpdateCustomerContacts(new CustomerContactsCriteria { customerContactId = Ann }).ErrorMessage);
         }
 
         [Fact]

@@ -40,6 +40,31 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
+        public void OfficeMailFollowsTheConfiguredSender()
+        {
+            // The Dallas office's configuration names the office address as its sender.
+            var subject = "Configured " + Guid.NewGuid();
+            var result = ZalreRo.SendEmailFromOffice(new SendEmailFromOfficeRequest { CorpCode = 12, LocCode = 3, LocationStaffId = "012003000000000099", RecipientEmail = "ann@globex.test", EmailSubject = subject, EmailBody = "x", OverrideEmailSender = EmailSender.Configuration });
+
+            Assert.Equal(ServiceStatus.Success, result.ResponseCode);
+            Assert.Contains("From: \"Contoso Staffing\" <dallas@acme.test>", MailboxReader.Find(subject));
+        }
+
+        [Fact]
+        public void FranchisorAndPortalMailComeFromTheFranchisorsConfiguration()
+        {
+            var subject = "Franchisor " + Guid.NewGuid();
+            Assert.Equal(ServiceStatus.Success, ZalreRo.SendEmailFromFranchisor(new SendEmailFromFranchisorRequest { RecipientEmail = "ann@globex.test", RecipientName = "Ann Lee", EmailSubject = subject, EmailBody = "Welcome" }).ResponseCode);
+            Assert.Contains("From: \"Contoso Staffing\" <mail@contoso.test>", MailboxReader.Find(subject));
+
+            subject = "Portal " + Guid.NewGuid();
+            Assert.Equal(ServiceStatus.Success, ZalreRo.SendEmailFromPortal(new SendEmailFromPortalRequest { RecipientEmail = "ann@globex.test", EmailSubject = subject, EmailBody = "Code 1234", PortalType = PortalType.Customer, CCEmail = new() { "bob@globex.test" } }).ResponseCode);
+            var message = MailboxReader.Find(subject);
+            Assert.Contains("From: \"Contoso Customer Portal\" <mail@contoso.test>", message);
+            Assert.Contains("Cc: bob@globex.test", message);
+        }
+
+        [Fact]
         public void QASettingsRedirectTheMail()
         {
             ConfigurationManager.AppSettings["QA_SenderEmail"] = "qa-sender@contoso.test";

@@ -138,3 +138,14 @@ begin
   end if;
   return user_key;
 end $$;
+
+-- The rights of a portal user (caller "C": the customer contact, by either form of its id), one
+-- row per right: its user type's own access, else the access that every user type has.
+create function sp_GetPortalAccessRights(entity_id varchar, security_access_name varchar, caller_ind varchar)
+returns table (security_name varchar, access_ind varchar) language sql stable as $$
+  select distinct on (r.security_name) r.security_name, r.access_ind::varchar
+  from lf_portal_access_rights r
+  where r.portal_user_type_id is null or r.portal_user_type_id = (
+    select portal_user_type_id from customer_contacts
+    where caller_ind = 'C' and customer_contact_id in (entity_id, sf_stringtouniqueidentifier(entity_id)))
+  order by r.security_name, r.portal_user_type_id is null $$;

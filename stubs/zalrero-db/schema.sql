@@ -243,6 +243,13 @@ create table lf_portal_user_unique_ids (
   last_logon_time timestamp
 );
 
+-- The portal's rights: a row with no user type holds the right of every type without a row of its own.
+create table lf_portal_access_rights (
+  security_name varchar(100),
+  portal_user_type_id integer,
+  access_ind char(1)
+);
+
 create table lf_connect_vendor_values (
   sync_type varchar(50),
   entity_id varchar(18),
@@ -459,7 +466,7 @@ create table external_sync_details (
   loc_code integer,
   zalrero_unique_id varchar(18),
   zalrero_sync_id varchar(50),
-  vendor_sync_id varchar(50),
+  vendor_sync_id integer,
   status_ind char(1),
   success_synced_on timestamp,
   upd_timestamp timestamp default now()
@@ -471,7 +478,7 @@ create table crm_sync_details (
   corp_code integer,
   loc_code integer,
   zalrero_id varchar(18),
-  vendor_id varchar(50),
+  vendor_id integer,
   vendor_account_id varchar(50),
   json_value text,
   sc_command text,
