@@ -26,7 +26,7 @@ namespace EnterpriseApplications.Tests
     [Collection("Portal database")]
     public class PortalAccountTests : PortalData
     {
-        const string Ann = "012003000000000011", Bob = "012003000000000012", AnnUser = "012003000000000061";
+        const string Ann = "012003000000000011", Bob = "012003000000000012", AnnUser = "012003000000000061", Eve = "012003000000000201";
 
         [Fact]
         public void PortalLoginChecksTheStoredPassword()
@@ -44,6 +44,9 @@ namespace EnterpriseApplications.Tests
             Assert.Equal(AnnUser, ZalreRo.GetLoginUser(new LoginCriteria { RecordTypeInd = "C", AccessID = "access-mail" }).LfPortalUserId);
 
             Assert.Equal(AnnUser, PortalCommonFunctions.GetLoginUser__(new LoginCriteria { RecordTypeInd = "C", PortalUserId = "ann@globex.test", PortalPassword = "secret" }).LfPortalUserId);
+            var employee = PortalCommonFunctions.GetLoginUser__(new LoginCriteria { RecordTypeInd = "E", PortalUserId = "eve@acme.test", PortalPassword = "eve" });
+            Assert.Equal((Eve, "012003000000000211"), (employee.UniqueId, employee.LfPortalUserId));
+            Assert.Null(PortalCommonFunctions.GetLoginUser__(new LoginCriteria { RecordTypeInd = "E", PortalUserId = "eve@acme.test", PortalPassword = "guess" }).UniqueId);
             Assert.Null(PortalCommonFunctions.GetLoginUser__(new LoginCriteria { RecordTypeInd = "C", PortalUserId = "ann@globex.test", PortalPassword = "guess" }).LfPortalUserId);
         }
 
@@ -86,6 +89,25 @@ namespace EnterpriseApplications.Tests
             Assert.Equal("1", Scalar("select count(*) from lf_portal_user_unique_ids where unique_id = ?", Bob));
         }
 
+        [Fact]
+        public void PortalUserIsMadeForAContactWithoutOne()
+        {
+            var made = ZalreRo.GetLFPortalLoginCredentials(new GetLFPortalLoginCredentialsRequest { tableName = "customer_contacts", criteriauniqueId = "12-3-12", portalUserId = "bob@globex.test", portalPassword = "Ym9i", checkExistenceOnly = "N", CorpCode = "12", LocCode = "3" });
+
+            Assert.Equal(("bob@globex.test", "Ym9i", Bob, "bob@globex.test"), (made.portalUserId, made.portalPassword, made.databaseUniqueId, made.portalEmail));
+            Assert.Equal(Bob, Scalar("select unique_id from lf_portal_user_unique_ids where lf_portal_user_id = (select lf_portal_user_id from lf_portal_users where portal_email = 'bob@globex.test')"));
+        }
+
+        [Fact]
+        public void PortalEmailLinksToTheContactsAndEmployeesItLogsInAs()
+        {
+            var contact = Assert.Single(ZalreRo.LinkLFPortalUsers(new LinkLFPortalUsersRequest { CallerInd = "C", PortalEmail = "ann@globex.test" }).ResponseObjectList);
+            Assert.Equal(("Acme Staffing", "Dallas Office", "12-3-1", "Globex", "May 01, 2024", Ann, "Ann", ""), (contact.CorporationName, contact.LocationName, contact.FormatEntityNo, contact.EntityName, contact.LastUsedDate, contact.CustomerContactId, contact.FirstName, contact.Status));
+
+            var employee = Assert.Single(ZalreRo.LinkLFPortalUsers(new LinkLFPortalUsersRequest { CallerInd = "E", PortalEmail = "eve@acme.test" }).ResponseObjectList);
+            Assert.Equal(("12-3-201", "Eve Stone", "Jun 10, 2024", "2145550202", "Moved away"), (employee.FormatEntityNo, employee.EntityName, employee.LastUsedDate, employee.CellPhone, employee.InactiveReason));
+            Assert.Null(ZalreRo.LinkLFPortalUsers(new LinkLFPortalUsersRequest { CallerInd = "C", PortalEmail = "nobody@globex.test" }).ResponseObjectList);
+        }
         [Fact]
         public void ContactLookupsForPortalAccounts()
         {
@@ -177,10 +199,27 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void ChartsNeedAKnownKind()
+        public void ChartsCountByDayUnderTwoWeeksAndByWeekOtherwise()
         {
-            var chart = ZalreRo.GetChartData(new ChartWCFRequest { CallerInd = "Nothing", ChartCorpCode = "12", ChartLocCode = "3", DateFrom = "2024-06-01", DateTo = "2024-06-30" });
-            Assert.Equal(("F", "No Matching Indicator for: Nothing"), (chart.ResponseCode, chart.ErrorDescription));
+            string Chart(string kind, string to) => string.Join(" ", ZalreRo.GetChartData(new ChartWCFRequest { CallerInd = kind, ChartCorpCode = "12", ChartLocCode = "3", DateFrom = "2024-06-01", DateTo = to })
+                .ResponseObjectList.Select(x => DateTime.Parse(x.Period).ToString("MM-dd") + ":" + x.ActualCount + "/" + x.TotalCount));
+
+            // Order 51 (Mon 06-03) went out electronically, 52 (Tue 06-04, two days) through LF Connect; Eve worked both.
+            Assert.Equal("06-04:1/1", Chart("IntelligentMatchingUsage", "2024-06-10"));
+            Assert.Equal("06-09:1/1", Chart("IntelligentMatchingUsage", "2024-06-30"));
+            Assert.Equal("06-03:0/1 06-04:1/1", Chart("CustomerAdaption", "2024-06-10"));
+            Assert.Equal("06-09:1/2", Chart("CustomerAdaption", "2024-06-30"));
+            Assert.Equal("06-03:0/1 06-04:1/1", Chart("EmployeeAdaption", "2024-06-10"));
+            Assert.Equal("06-09:1/2", Chart("EmployeeAdaption", "2024-06-30"));
+            Assert.Equal("06-03:/0 06-04:/2", Chart("AssignedShifts", "2024-06-10"));
+            Assert.Equal("06-09:/2", Chart("AssignedShifts", "2024-06-30"));
+            Assert.Equal("06-03:0/1 06-04:2/2", Chart("UsageIncrease", "2024-06-10"));
+            Assert.Equal("06-09:2/3", Chart("UsageIncrease", "2024-06-30"));
+            Assert.Equal("06-04:1/1", Chart("TimeApprovals", "2024-06-10"));
+            Assert.Equal("06-09:1/1", Chart("TimeApprovals", "2024-06-30"));
+
+            var unknown = ZalreRo.GetChartData(new ChartWCFRequest { CallerInd = "Nothing", ChartCorpCode = "12", ChartLocCode = "3", DateFrom = "2024-06-01", DateTo = "2024-06-30" });
+            Assert.Equal(("F", "No Matching Indicator for: Nothing"), (unknown.ResponseCode, unknown.ErrorDescription));
         }
 
         [Fact]

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using Newtonsoft.Json.Linq;
@@ -44,9 +45,86 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void WorkOrderListsNeedACustomer()
+        public void WorkOrdersOfTheCustomerWithTheirElectronicForms()
         {
             Assert.Null(CustomerFunctions.GetWorkOrders(new WorkOrdersCriteria { customerNo = "" })._WorkOrdersOutput);
+
+            // Electronic and LF Connect orders and the ready-to-dispatch copies, newest first.
+            var orders = CustomerFunctions.GetWorkOrders(new WorkOrdersCriteria { customerNo = Globex })._WorkOrdersOutput;
+            Assert.Equal(new[] { "12-3-53", "12-3-52", "12-3-51" }, orders.Select(x => x.workOrderNoSbbtring));
+            var electronic = orders[2];
+            Assert.Equal(("Electronic WO", "Dispatched", "Y", "3", "2", "Warehouse", "Monday", "08:00 AM"), (electronic.dispatchMethod, electronic.displayWorkOrderStatus, electronic.showButton, electronic.workersRequested, electronic.workersAssigned, electronic.jobName, electronic.workDay, electronic.workStartTime));
+            Assert.EndsWith("12-3-51-1.pdf", electronic.ewoPdfFileName);
+            Assert.Equal("https://docs.example.test/view", electronic.ewoUrl);
+            Assert.Equal(("12-3-91", "Paid", "", ""), (orders[1].invoiceNoString, orders[1].displayWorkOrderStatus, orders[1].ewoPdfFileName, orders[1].ewoUrl));
+            Assert.Equal("12-3-51", Assert.Single(CustomerFunctions.GetWorkOrders(new WorkOrdersCriteria { customerNo = Globex, workOrderNo = "12-3-51" })._WorkOrdersOutput).workOrderNoSbbtring);
+        }
+
+        [Fact]
+        public void ScheduledEmployeesInTheDefaultOrTheGivenDateRange()
+        {
+            // By default from 30 days before today to 7 days after.
+            Database.Run("update work_orders set work_date = current_date - 3 where work_order_no = '012003000000000051'");
+            var recent = Assert.Single(CustomerFunctions.GetScheduledEmployees(new ScheduledEmployeesCriteria { customerNo = Globex, corpCode = "12", locCode = "3" })._ScheduledEmployeesOutput);
+            Assert.Equal(("12-3-51", "Eve Stone", "Electronic WO", "Dispatched"), (recent.workOrderNoString, recent.employeeName, recent.dispatchMethod, recent.shiftStatus));
+
+            var june = CustomerFunctions.GetScheduledEmployees(new ScheduledEmployeesCriteria { customerNo = Globex, corpCode = "12", locCode = "3", dateFrom = "2024-06-01", dateTo = "2024-06-30", showAllEmployees = true })._ScheduledEmployeesOutput;
+            Assert.Equal(new[] { ("12-3-53", "Dispatched", "Wed Jun 05, 2024 09:30 AM"), ("12-3-52", "Shift Completed", "Tue Jun 04, 2024 02:30 PM") }, june.Select(x => (x.workOrderNoString, x.shiftStatus, x.workDayTimeFormatted)));
+        }
+
+        [Fact]
+        public void CustomerJobsTakeTheCustomersInvoicingUnlessInvoicedSeparately()
+        {
+            Database.Run("update customers set send_invoice_to_id = '012003000000000011' where customer_no = '012003000000000001'");
+            Database.Run("update customer_jobs set invoice_separately = 'Y', invoice_type_ind = 'E', send_invoice_to_id = '012003000000000012', last_used_date = '2024-05-20' where customer_job_id = '012004000000000022'");
+
+            var jobs = CustomerFunctions.GetCustomerJobs(new CustomerJobsCriteria { customerNo = Globex })._CustomerJobsOutput;
+            Assert.Equal(new[] { ("Warehouse", "P", "12-3-11"), ("Dock", "E", "12-3-12") }, jobs.Select(x => (x.jobName, x.invoiceTypeInd, x.wwsendinvoiceIdShort)));
+            Assert.Equal("May 20, 2024", jobs[1].lastUsedDateShort);
+        }
+
+        [Fact]
+        public void InvoicesQuotesAndDocumentsPastTheAccessCheck()
+        {
+            var invoice = Assert.Single(CustomerFunctions.GetInvoices(new InvoicesRequest { InvoicesCriteria = new InvoicesCriteria { CustomerContactId = Ann, CustomerNo = Globex } }).InvoiceOutputList);
+            Assert.Equal(("12-3-91", "1,500.00", "500.00", "Warehouse", "Jun 07, 2024", "1"), (invoice.InvoiceNo, invoice.Amount, invoice.Balance, invoice.CustomerJob, invoice.Date, invoice.PaymentsAppliedCount));
+
+            var detail = CustomerFunctions.GetInvoiceDetail(new InvoiceDetailRequest { CustomerContactId = Ann, InvoiceNo = "12-3-91" });
+            Assert.Equal(("1,400.00", "Dallas Office", "9.75", "12-3-81"), (detail.Labor, detail.Location, detail.TotalHours, Assert.Single(detail.PaymentList).PaymentNo));
+
+            var quote = Assert.Single(CustomerFunctions.GetQuotes(new QuotesRequest { QuotesCriteria = new QuotesCriteria { CustomerContactId = Ann } }).QuoteOutputList);
+            Assert.Equal(("12-3-141", "Night crew", "Ann Lee", "Jul 03, 2024"), (quote.QuoteNoFormatted, quote.Description, quote.PreparedFor, quote.ValidUntil));
+
+            var document = Assert.Single(CustomerFunctions.GetDocuments(new GetDocumentsRequest { DocumentsCriteria = new DocumentsCriteria { CustomerContactId = Ann, CustomerNo = Globex } }).DocumentsOutputList);
+            Assert.Equal(("Safety plan", "Contract", "Warehouse", "pdf"), (document.DocumentName, document.DocumentType, document.JobName, document.file_ext));
+
+            // The document is opened through a web-app request that names it.
+            System.Configuration.ConfigurationManager.AppSettings["DocViewerURL"] = "https://docs.example.test/viewer";
+            var url = Assert.Single(CustomerFunctions.GetDocumentDetail(new GetDocumentDetailRequest { CustomerContactId = Ann, CorpCode = "12", LocCode = "3", DocumentId = "012003000000000501" }).GetDocumentDetailOutputList).DocumentURL;
+            var accessId = url.Substring("https://docs.example.test/viewer?AccessId=".Length);
+            Assert.Equal("CUST_DOC|012003000000000099|012003000000000501|safety|pdf", Scalar("select caller_ind || '|' || location_staff_id || '|' || additional_info_1 || '|' || additional_info_2 || '|' || additional_info_3 from web_app_requests where web_app_request_id = ?", accessId));
+        }
+
+        [Fact]
+        public void PlacedOrderIsStoredAndMailed()
+        {
+            var marker = Guid.NewGuid().ToString();
+            var result = CustomerFunctions.PlaceOrder(new PlaceOrderRequest { PlaceOrderCriteria = new PlaceOrderCriteria
+            {
+                CustomerContactId = Ann, corp_code = "12", loc_code = "3", CustomerNo = Globex, customer_job_id = Warehouse, work_start_date = "2024-07-01",
+                workers_requested = "3", report_to_id = "12-3-12", work_order_comments = "Gate 4",
+                RawEmailMessage = marker + " Dear @FIRSTNAME, order @PendingOrderId at @JOBNAME reports to @REPORTTO: @POSITIONS",
+                PendingOrderPositionList = new List<PendingOrderPosition> { new() { corp_code = "12", loc_code = "3", job_position_id = "012003000000000031", workers_requested = "3" } }
+            } });
+
+            var order = Assert.Single(result.PlaceOrderOutputList);
+            Assert.Equal("2024-07-01|3|Gate 4|012003000000000031:3", Scalar("select work_start_date || '|' || p.workers_requested || '|' || work_order_comments || '|' || job_position_id || ':' || o.workers_requested from pending_orders p join pending_order_positions o using (pending_order_id) where pending_order_id = ?", order.PendingOrderID));
+            var message = MailboxReader.Find(marker);
+            Assert.Contains("Subject: Contoso Staffing Pending Order #" + order.FormattedPendingOrderID + " Received", message);
+            Assert.Contains("To: \"Ann Lee\" <ann@globex.test>", message);
+            Assert.Contains("Cc: dallas@acme.test", message);
+            Assert.Contains("Dear Ann, order " + order.FormattedPendingOrderID + " at Warehouse reports to Bob Ray:", message.Replace("=\n", ""));
+            Assert.Contains("Forklift Driver", message);
         }
 
         [Fact]

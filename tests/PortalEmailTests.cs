@@ -72,6 +72,7 @@ namespace EnterpriseApplications.Tests
             var subject = "QA " + Guid.NewGuid();
 
             ZalreRo.SendEmailFromOffice(new SendEmailFromOfficeRequest { CorpCode = 12, LocCode = 3, LocationStaffId = "012003000000000099", RecipientEmail = "ann@globex.test", EmailSubject = subject, EmailBody = "x", OverrideEmailSender = EmailSender.Staff });
+            ConfigurationManager.AppSettings["QA_SenderEmail"] = ConfigurationManager.AppSettings["QA_RecipientEmail"] = "";
 
             var message = MailboxReader.Find(subject);
             Assert.Contains("qa-sender@contoso.test", message);

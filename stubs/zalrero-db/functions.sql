@@ -2,7 +2,7 @@
 -- code calls, written from what their callers need.
 
 -- isnull(a, b): the first argument unless it is null.
-create function isnull(anyelement, anyelement) returns anyelement language sql immutable as 'select coalesce($1, $2)';
+create function isnull(anycompatible, anycompatible) returns anycompatible language sql immutable as 'select coalesce($1, $2)';
 
 -- today(): the current date.
 create function today() returns date language sql stable as 'select current_date';
@@ -50,9 +50,30 @@ create function sf_stringtouniqueidentifier(id varchar) returns varchar language
 create function sa_string_plus(text, text) returns text language sql immutable as 'select $1 || $2';
 create operator + (leftarg = text, rightarg = text, function = sa_string_plus);
 
--- string(a, b, ...): its arguments joined as text (the argument lists the callers use).
-create function string(a numeric, b text, c numeric) returns varchar language sql immutable as 'select $1::text || $2 || $3::text';
-create function string(a text, b text, c text, d text) returns varchar language sql immutable as 'select $1 || $2 || $3 || $4';
+-- string(a, b, ...): its arguments joined as text, a null one as '' (the argument lists the callers use).
+create function string(a anyelement) returns varchar language sql immutable as 'select $1::text';
+create function string(a text, b text) returns varchar language sql immutable as 'select concat($1, $2)';
+create function string(a anyelement, b text, c anycompatible) returns varchar language sql immutable as 'select concat($1, $2, $3)';
+create function string(a text, b text, c text, d text) returns varchar language sql immutable as 'select concat($1, $2, $3, $4)';
+create function string(a text, b text, c text, d text, e text, f text, g text, h text) returns varchar language sql immutable as
+  'select concat($1, $2, $3, $4, $5, $6, $7, $8)';
+
+-- DateAdd(part, n, d): d moved by n of the date part ('day', 'month', ...; the proxy quotes it).
+create function dateadd(part text, n integer, d timestamp) returns timestamp language sql immutable as $$ select d + (n || ' ' || part)::interval $$;
+
+-- DateDiff(part, a, b): the days from a to b (the date part the callers use).
+create function datediff(part text, a timestamp, b timestamp) returns integer language sql immutable as $$
+  select case when lower(part) = 'day' then b::date - a::date end $$;
+
+-- DayName(d): the day's name, e.g. Monday.
+create function dayname(d date) returns varchar language sql immutable as $$ select trim(to_char(d, 'Day')) $$;
+
+-- Locate(s, search): the position of search in s, 0 when absent.
+create function locate(s text, search text) returns integer language sql immutable as 'select strpos(s, search)';
+
+-- DATEFORMAT(value, format): a date and time shown in the format the callers pass.
+create function dateformat(val anyelement, fmt varchar) returns varchar language sql stable as $$
+  select case fmt when 'Ddd Mmm Dd, YYYY HH:MM AA' then to_char(val::text::timestamp, 'Dy Mon DD, YYYY HH12:MI AM') else val::text end $$;
 
 -- A value shown in one of the display formats the callers name; an unknown format gives the value as text.
 create function sf_FormatEntity(val anyelement, fmt varchar) returns varchar language plpgsql stable as $$
@@ -98,7 +119,7 @@ create function sp_GetCustomerContactOffices(portal_user varchar) returns table 
   customer_no varchar, customer_no_string varchar, customer_name varchar, customer_contact_id_string varchar,
   first_name varchar, last_name varchar, portal_user_type_id integer, user_access_type varchar,
   portal_email varchar, portal_userid varchar, most_recent_activity_date timestamp) language sql stable as $$
-  select customers.corp_code, customers.loc_code, cc.customer_contact_id, corporation.corporation_name, location_info.location_name,
+  select customers.corp_code, customers.loc_code, cc.customer_contact_id, corporation.name, location_info.location_name,
     customers.customer_no, sf_UniqueIdentifierToString(customers.customer_no), customers.customer_name,
     sf_UniqueIdentifierToString(cc.customer_contact_id), cc.first_name, cc.last_name, cc.portal_user_type_id,
     types.user_type_ind::varchar, users.portal_email, users.portal_userid, ids.last_logon_time
@@ -149,3 +170,18 @@ returns table (security_name varchar, access_ind varchar) language sql stable as
     select portal_user_type_id from customer_contacts
     where caller_ind = 'C' and customer_contact_id in (entity_id, sf_stringtouniqueidentifier(entity_id)))
   order by r.security_name, r.portal_user_type_id is null $$;
+
+-- An employee's name, first then last.
+create function sf_GetEmployeeName3(id varchar, fmt varchar, a integer, b integer) returns varchar language sql stable as $$
+  select trim(coalesce(first_name, '') || ' ' || coalesce(last_name, '')) from employees where employee_id = id $$;
+
+-- The first and last day of a corporation's week that holds the date (every corporation here
+-- keeps Monday to Sunday weeks).
+create function sf_GetCorpWeekStartDate(corp integer, d date) returns date language sql immutable as $$ select date_trunc('week', d)::date $$;
+create function sf_GetCorpWeekEndDate(corp integer, d date) returns date language sql immutable as $$ select date_trunc('week', d)::date + 6 $$;
+
+-- The shifts worked through LF Connect at one office on one day: each employee on its LFC work
+-- orders of that day and length, once a day requested.
+create function sf_GetLFCShiftsCount(corp integer, loc integer, d date, days integer) returns integer language sql stable as $$
+  select (count(*) * coalesce(days, 1))::integer from work_orders w join wo_employee e on e.work_order_no = w.work_order_no
+  where w.corp_code = corp and w.loc_code = loc and w.work_date = d and w.days_requested is not distinct from days and w.dispatch_method = 'LFC' $$;

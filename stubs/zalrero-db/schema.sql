@@ -5,7 +5,7 @@ insert into dummy values (0);
 
 create table corporation (
   corp_code integer primary key,
-  corporation_name varchar(100),
+  name varchar(100),
   franchisor_flag char(1) default 'N',
   default_credit_limit_amt numeric(12,2)
 );
@@ -229,7 +229,6 @@ create table lf_portal_users (
   portal_password varchar(200),
   portal_email varchar(100),
   temp_password char(1),
-  work_eligibility_status_ind char(1),
   active_ind char(1) default 'Y',
   upd_timestamp timestamp default now()
 );
@@ -518,4 +517,152 @@ create table marketing_source (
 create table workers_comp_codes (
   workers_comp_code varchar(10) primary key,
   workers_comp_desc varchar(100)
+);
+
+-- Work orders, their positions and employees; the ready-to-dispatch copies (_r)
+create table work_orders (
+  work_order_no varchar(18) primary key,
+  corp_code integer,
+  loc_code integer,
+  customer_no varchar(18),
+  customer_job_id varchar(18),
+  customer_contact_id varchar(18),
+  customer_contact_approver_id varchar(18),
+  invoice_no varchar(18),
+  work_order_type_ind char(1),
+  work_order_status char(1),
+  dispatch_method varchar(10),
+  mealbreak_premium_wo char(1),
+  work_date date,
+  work_start_time time,
+  days_requested integer
+);
+
+create table work_orders_r (
+  work_order_no varchar(18) primary key,
+  corp_code integer,
+  loc_code integer,
+  customer_no varchar(18),
+  customer_job_id varchar(18),
+  customer_contact_id varchar(18),
+  customer_contact_approver_id varchar(18),
+  work_date date,
+  work_start_time time,
+  workers_requested integer,
+  workers_assigned integer
+);
+
+create table wo_positions (
+  wo_position_id varchar(18) primary key,
+  work_order_no varchar(18),
+  workers_requested integer,
+  workers_assigned integer
+);
+
+create table wo_employee (
+  work_order_no varchar(18),
+  employee_id varchar(18),
+  wo_employee_status char(1),
+  lfc_synchronized char(1),
+  paid_date date
+);
+
+create table wo_employee_r (
+  work_order_no varchar(18),
+  employee_id varchar(18)
+);
+
+create table wo_employee_qualified (
+  wo_position_id varchar(18)
+);
+
+create table documents_welretro (
+  document_name varchar(100),
+  file_name varchar(500)
+);
+
+create table employees (
+  employee_id varchar(18) primary key,
+  first_name varchar(50),
+  last_name varchar(50),
+  email varchar(100),
+  phone_1 varchar(20),
+  phone_mobile varchar(20),
+  text_to_cellphone char(1),
+  end_work_date date,
+  work_eligibility_status_ind char(1),
+  inactive_reason_id integer
+);
+
+create table customer_inactive_reasons (
+  inactive_reason_code char(1) primary key,
+  inactive_reason_desc varchar(100)
+);
+
+create table employee_inactive_reasons (
+  inactive_reason_id integer primary key,
+  reason_name varchar(100)
+);
+
+-- Invoices, quotes and customer documents
+create table invoices (
+  invoice_no varchar(18) primary key,
+  old_invoice_no varchar(18),
+  corp_code integer,
+  loc_code integer,
+  customer_no varchar(18),
+  customer_job_id varchar(18),
+  invoice_date date,
+  inv_due_date date,
+  billing_method_ind char(1),
+  invoice_type_ind char(1),
+  migrated_invoice char(1),
+  inv_amt numeric(12,2),
+  inv_balance_amt numeric(12,2),
+  labor_amt numeric(12,2),
+  transportation_amt numeric(12,2),
+  bonus_amt numeric(12,2),
+  misc_charges_amt numeric(12,2),
+  interest_amt numeric(12,2),
+  sales_tax_amt numeric(12,2),
+  reg_hours_invoiced numeric(8,2),
+  ot_hours_invoiced numeric(8,2),
+  dt_hours_invoiced numeric(8,2)
+);
+
+create table quotes (
+  quote_no varchar(18) primary key,
+  corp_code integer,
+  loc_code integer,
+  quote_corp_code integer,
+  quote_loc_code integer,
+  customer_no varchar(18),
+  customer_contact_id varchar(18),
+  quote_date date,
+  quote_valid_until date,
+  quote_desc varchar(500),
+  prepared_by_ind char(1),
+  prepared_by_loc_staff_id varchar(18),
+  prepared_by_corp_staff_id varchar(18)
+);
+
+create table customer_documents (
+  customer_document_id varchar(18) primary key,
+  customer_no varchar(18),
+  customer_job_id varchar(18),
+  document_name varchar(100),
+  digital_file_document_type_id integer,
+  digital_file_type_id integer,
+  file_name varchar(500),
+  posted_date timestamp
+);
+
+create table digital_file_document_types (
+  digital_file_document_type_id integer primary key,
+  document_type_name varchar(100)
+);
+
+create table digital_file_types (
+  digital_file_type_id integer primary key,
+  file_ext varchar(10)
 );

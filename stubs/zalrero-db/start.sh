@@ -40,6 +40,6 @@ UseServerSidePrepare = 0
 INI
 mkdir -p /tmp/zalrero-db
 pkill -f "zalrero-db/proxy.py" && sleep 0.3 || true
-nohup /usr/bin/python3 "$here/proxy.py" "$port" 5432 "$here/schema.sql" >/tmp/zalrero-db/proxy.log 2>&1 &
+nohup /usr/bin/python3 "$here/proxy.py" "$port" 5432 "$here/schema.sql" "$here/functions.sql" >/tmp/zalrero-db/proxy.log 2>&1 &
 for i in $(seq 1 50); do (exec 3<>/dev/tcp/127.0.0.1/$port) 2>/dev/null && break; sleep 0.2; done
 echo "ZalreRo database stand-in on 127.0.0.1:5432 behind the SQL proxy on 127.0.0.1:$port, DSN ZalreRo"

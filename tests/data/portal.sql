@@ -3,7 +3,9 @@ truncate corporation, location_info, brands, location_system_configuration, syst
   customer_jobs, job_positions, cj_positions, wo_electronic_forms, lf_portal_users, lf_portal_user_unique_ids,
   lf_connect_vendor_values, lf_portal_access_rights, payment_transaction_types, payments, payments_applied, web_app_requests, pending_orders, pending_order_positions,
   external_apis, external_sync_details, crm_sync_details, crm_users, crm_mappings, industry_categories, marketing_source, workers_comp_codes,
-  quotes_r, quote_line_item_r, bpm_forms, ws_configuration, sc_notifications, welretro_apps, welretro_app_action_logs, welretro_app_usage_logs, applicants, us_holidays, timezones, location_hours;
+  quotes_r, quote_line_item_r, bpm_forms, ws_configuration, sc_notifications, welretro_apps, welretro_app_action_logs, welretro_app_usage_logs, applicants, us_holidays, timezones, location_hours,
+  work_orders, work_orders_r, wo_positions, wo_employee, wo_employee_r, wo_employee_qualified, documents_welretro, employees, customer_inactive_reasons,
+  employee_inactive_reasons, invoices, quotes, customer_documents, digital_file_document_types, digital_file_types;
 insert into corporation values (1, 'Contoso Franchising', 'Y'), (12, 'Acme Staffing', 'N');
 insert into brands values (1, 'Contoso Staffing');
 insert into location_info (corp_code, loc_code, location_id, location_name, email_address, phone_1, physical_state, active_indicator, brand_id, zalrero_build_number, zalrero_version, current_timezone_id) values
@@ -24,7 +26,7 @@ insert into customer_jobs (customer_job_id, customer_no, corp_code, loc_code, jo
   ('012004000000000022', '012003000000000001', 12, 4, 'Dock', 'Austin', 'TX', '2024-02-10', 'O', 'Y');
 insert into job_positions values ('012003000000000031', 'Forklift Driver'), ('012003000000000032', 'Picker');
 insert into cj_positions values ('012003000000000041', '012003000000000021', '012003000000000031', 2);
-insert into wo_electronic_forms values ('012003000000000051', 12, 3, 'WOFORM-1', 'AGREE-1', 'FIRST-1', '012003000000000011', 'ann@globex.test', 'N', 'Y');
+insert into wo_electronic_forms values ('012003000000000051', 12, 3, 'WOFORM-1', 'AGREE-1', 'FIRST-1', '012003000000000011', 'ann@globex.test', 'Y', 'Y');
 insert into lf_portal_users (lf_portal_user_id, unique_id, record_type_ind, portal_userid, portal_password, portal_email, temp_password, active_ind) values
   ('012003000000000061', '012003000000000011', 'C', 'ann@globex.test', 'c2VjcmV0', 'ann@globex.test', 'N', 'Y');
 insert into lf_portal_user_unique_ids values ('012003000000000071', '012003000000000061', '012003000000000011', 12, 3, null);
@@ -59,3 +61,26 @@ insert into crm_users values ('owner@acme.test', 12, 3);
 insert into crm_mappings values (2, 'Contact Type', 'ContactType', 'Y', 'Y', 'contact_type');
 insert into industry_categories values (7, 'Logistics');
 insert into marketing_source values (4, 'Referral');
+-- Work orders of Globex's warehouse job: 51 sent for electronic approval (its hours are in), 52
+-- dispatched through LF Connect and paid, 53 a ready-to-dispatch copy; Eve works each of them.
+insert into work_orders values
+  ('012003000000000051', 12, 3, '012003000000000001', '012003000000000021', '012003000000000011', null, null, 'S', 'D', 'ELINK', 'N', '2024-06-03', '08:00', 1),
+  ('012003000000000052', 12, 3, '012003000000000001', '012003000000000021', '012003000000000011', null, '012003000000000091', 'S', 'P', 'LFC', 'N', '2024-06-04', '14:30', 2);
+insert into work_orders_r values ('012003000000000053', 12, 3, '012003000000000001', '012003000000000021', '012003000000000011', null, '2024-06-05', '09:30', 2, 1);
+insert into wo_positions values ('012003000000000061', '012003000000000051', 3, 2), ('012003000000000062', '012003000000000052', 1, 1);
+insert into wo_employee values ('012003000000000051', '012003000000000201', 'D', 'N', null), ('012003000000000052', '012003000000000201', 'P', 'N', '2024-06-06');
+insert into wo_employee_r values ('012003000000000053', '012003000000000201');
+insert into wo_employee_qualified values ('012003000000000062');
+insert into documents_welretro values ('web app request', 'https://docs.example.test/view');
+insert into employee_inactive_reasons values (1, 'Moved away');
+insert into customer_inactive_reasons values ('C', 'Closed');
+insert into employees values ('012003000000000201', 'Eve', 'Stone', 'eve@acme.test', '2145550201', '2145550202', 'Y', '2024-06-10', 'I', 1);
+insert into lf_portal_users (lf_portal_user_id, unique_id, record_type_ind, portal_userid, portal_password, portal_email, temp_password, active_ind) values
+  ('012003000000000211', '012003000000000201', 'E', 'eve@acme.test', 'ZXZl', 'eve@acme.test', 'N', 'Y');
+insert into lf_portal_user_unique_ids values ('012003000000000221', '012003000000000211', '012003000000000201', 12, 3, null);
+insert into invoices values ('012003000000000091', null, 12, 3, '012003000000000001', '012003000000000021', '2024-06-07', '2024-07-07', 'B', 'P', 'N',
+  1500, 500, 1400, 50, 25, 10, 5, 10, 8, 1.5, 0.25);
+insert into quotes values ('012003000000000141', 12, 3, 12, 3, '012003000000000001', '012003000000000011', '2024-06-03', '2024-07-03', 'Night crew', 'L', '012003000000000099', null);
+insert into digital_file_document_types values (1, 'Contract');
+insert into digital_file_types values (1, 'pdf');
+insert into customer_documents values ('012003000000000501', '012003000000000001', '012003000000000021', 'Safety plan', 1, 1, 'safety', '2024-06-02 10:00');

@@ -19,10 +19,9 @@ namespace WELRETRO.Shared.ProjectFunctions.Customer
         {
             try
             {
-                // The arguments are dynamic, so double.Parse binds at run time and needs each
-                // value to be a string; a null, blank or non-numeric value throws and is caught
-                // below. Example: "8", "1.5", "0.25" sum to 9.75 and format as "9.75".
-                double total = Math.Round((double)(double.Parse(reg_hrs) + double.Parse(ot_hrs) + double.Parse(dt_hrs)), 2, MidpointRounding.AwayFromZero);
+                // The arguments are dynamic row cells, read as strings; a null, blank or
+                // non-numeric value throws and is caught below. Example: "8", "1.5", "0.25" sum to 9.75 and format as "9.75".
+                double total = Math.Round((double)(double.Parse((string)reg_hrs) + double.Parse((string)ot_hrs) + double.Parse((string)dt_hrs)), 2, MidpointRounding.AwayFromZero);
                 // N2 adds group separators for the current culture, so 1234.5 becomes "1,234.50"
                 // under an English culture.
                 return total.ToString("N2");
