@@ -5,7 +5,7 @@
 #   - select top N / select first       -> that select ends in limit N / limit 1
 #   - If c Then a Else b Endif          -> case when c then a else b end
 #   - a select-list alias used again in the same select list, where, group by or having
-#                                       -> the aliased expression (unless a table has that column)
+#                                       -> the aliased expression
 #   - execute sp_x a, b                 -> select * from sp_x(a, b)
 #   - insert ... on existing update ... -> insert ... on conflict (primary key) do update
 #   - DateAdd(day, ...), DateDiff(...)  -> the date part as text; as @NAME -> as "@NAME"
@@ -19,7 +19,7 @@ import queue, re, socket, struct, sys, threading
 TOKEN = re.compile(r"""(?P<ws>\s+)|(?P<comment>--[^\n]*|//[^\n]*|/\*.*?\*/)|(?P<str>'(?:[^']|'')*')
   |(?P<qid>"(?:[^"]|"")*")|(?P<word>[A-Za-z_@#][A-Za-z0-9_@#$]*)|(?P<num>\d+(?:\.\d*)?|\.\d+)
   |(?P<op><>|<=|>=|!=|\|\||::|.)""", re.S | re.X)
-DATE_FUNCTIONS = {"dateadd", "datediff", "datepart", "datename"}
+DATE_FUNCTIONS = {"dateadd", "datediff"}
 KEYWORDS = {"where", "group", "having", "order", "left", "right", "inner", "outer", "cross", "join", "on", "union", "as"}
 columns, columns_lower, keys, spellings, writers = {}, {}, {}, {}, set()
 
@@ -134,18 +134,6 @@ def reuse_aliases(toks):
         def bare(j):
             return toks[j].kind == "word" and toks[j - 1].low not in (".", "as") and (j + 1 == len(toks) or toks[j + 1].low not in (".", "("))
 
-        def expression(indexes):
-            parts, subquery = [], []  # one flag per open parenthesis: does a select follow it?
-            for j in indexes:
-                if toks[j].low == "(":
-                    subquery.append(j + 1 < len(toks) and toks[j + 1].low == "select")
-                elif toks[j].low == ")" and subquery:
-                    subquery.pop()
-                owners = [q for table, q in tables if toks[j].low in columns_lower[table]]
-                qualify = not any(subquery) and bare(j) and len(owners) == 1 and toks[j].low not in aliases
-                parts.append(owners[0] + "." + toks[j].text if qualify else toks[j].text)
-            return " ".join(x for x in parts if x)
-
         nested, subquery = set(), []  # the tokens of subqueries inside this select
         for j in range(s + 1, end):
             if toks[j].low == "(":
@@ -154,6 +142,14 @@ def reuse_aliases(toks):
                 subquery.pop()
             if any(subquery):
                 nested.add(j)
+
+        def expression(indexes):
+            parts = []
+            for j in indexes:
+                owners = [q for table, q in tables if toks[j].low in columns_lower[table]]
+                qualify = j not in nested and bare(j) and len(owners) == 1 and toks[j].low not in aliases
+                parts.append(owners[0] + "." + toks[j].text if qualify else toks[j].text)
+            return " ".join(x for x in parts if x)
 
         def substitute(indexes):
             # In a subquery of a grouped select, PostgreSQL takes a grouped expression only as the
@@ -289,20 +285,16 @@ def serve(client, upstream_port):
             while True:
                 kind = read(cin, 1)
                 body = read(cin, struct.unpack("!I", read(cin, 4))[0] - 4)
-                if kind in (b"Q", b"P"):
-                    name = b""
-                    if kind == b"P":
-                        name, body = body.split(b"\0", 1)
-                        name += b"\0"
-                    sql, rest = body.split(b"\0", 1)
-                    new_sql, found, calls = rewrite(sql.decode("utf-8"))
-                    for placeholder, call in calls if kind == b"Q" else []:
+                if kind == b"Q":  # psqlODBC sends each statement, its parameters written in, as one Query
+                    sql = body[:-1].decode("utf-8")
+                    new_sql, found, calls = rewrite(sql)
+                    for placeholder, call in calls:
                         new_sql = new_sql.replace(placeholder, value_of(call))
                     names.clear()
                     names.update(found)
-                    if new_sql != sql.decode("utf-8"):
+                    if new_sql != sql:
                         print("--\n" + new_sql, flush=True)
-                    body = name + new_sql.encode("utf-8") + b"\0" + rest
+                    body = new_sql.encode("utf-8") + b"\0"
                 server.sendall(kind + struct.pack("!I", len(body) + 4) + body)
         except (EOFError, OSError):
             pass
@@ -310,6 +302,7 @@ def serve(client, upstream_port):
             server.close()
 
     def from_server():
+        value = None
         try:
             while True:
                 kind = read(sin, 1)
@@ -323,6 +316,7 @@ def serve(client, upstream_port):
                     elif kind == b"Z":
                         swallow.pop()
                         results.put(value)
+                        value = None
                     continue
                 if kind == b"T":
                     count, pos, fields = struct.unpack("!H", body[:2])[0], 2, []
