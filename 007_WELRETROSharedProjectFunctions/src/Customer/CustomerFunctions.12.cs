@@ -20,7 +20,8 @@ namespace WELRETRO.Shared.ProjectFunctions.Customer
             try
             {
                 // The arguments are dynamic row cells, read as strings; a null, blank or
-                // non-numeric value throws and is caught below. Example: "8", "1.5", "0.25" sum to 9.75 and format as "9.75".
+                // non-numeric value throws and is caught below. Example: "8", "1.5", "0.25" sum
+                // to 9.75 and format as "9.75".
                 double total = Math.Round((double)(double.Parse((string)reg_hrs) + double.Parse((string)ot_hrs) + double.Parse((string)dt_hrs)), 2, MidpointRounding.AwayFromZero);
                 // N2 adds group separators for the current culture, so 1234.5 becomes "1,234.50"
                 // under an English culture.
