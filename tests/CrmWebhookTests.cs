@@ -42,7 +42,7 @@ namespace EnterpriseApplications.Tests
             // Vendor 501 is already synced to customer 12-3-1, so only the changed name is updated.
             var updated = CRMFunctions.SyncCRMCustomertoZalreRo(new CustomerRequest { JsonData = "{}", VendorId = 501, CorpCode = 12, LocCode = 3, CustomerNo = "12-3-1", CustomerName = "Globex Corp", UpdatedFields = new List<string> { "Name" } }).Result;
             Assert.Equal("Customer update command prepared successfully.", updated.Message);
-            Assert.Equal("UPDATE Customers SET customer_name = 'Globex Corp' WHERE customer_no = '012003000000000001'|U|N", Queued("sc_command || '|' || sc_command_ind || '|' || sc_generate_pk", "customers"));
+            Assert.Equal("UPDATE Customers SET customer_name = 'Globex Corp' WHERE customer_no = '012003000000000001'|U|N|012003000000000001", Queued("sc_command || '|' || sc_command_ind || '|' || sc_generate_pk || '|' || zalrero_id", "customers"));
 
             Assert.Equal(ServiceStatus.Failure, CRMFunctions.SyncCRMCustomertoZalreRo(new CustomerRequest { JsonData = "" }).Result.ResponseCode);
         }
@@ -80,7 +80,7 @@ namespace EnterpriseApplications.Tests
             var job = new CustomerJobRequest { JsonData = "{}", CustomerJobId = 31, VendorAccountId = account, APIPassword = Token, BaseURL = Crm, JobName = "Dock" };
             Assert.Equal("Customer Job synced successfully.", CRMFunctions.SyncCRMCustomerJobstoZalreRo(job).Result.Message);
             // The owner's office (12-3) and its rates.
-            Assert.Equal("INSERT INTO CUSTOMER_JOBS (customer_job_id,corp_code,loc_code,customer_no,workers_comp_code,job_name,job_state,bill_rate_amt,pay_rate_amt) VALUES ('@PrimaryKey',12,3,'@CustomerNo',NULL,'Dock',NULL,21.50,14.00)|I|31", Queued("sc_command || '|' || sc_command_ind || '|' || vendor_id", "customer_jobs"));
+            Assert.Equal("INSERT INTO CUSTOMER_JOBS (customer_job_id,corp_code,loc_code,customer_no,workers_comp_code,job_name,job_state,bill_rate_amt,pay_rate_amt) VALUES ('@PrimaryKey',12,3,'@CustomerNo',NULL,'Dock',NULL,21.50,14.00)|I|31|NULL", Queued("sc_command || '|' || sc_command_ind || '|' || vendor_id || '|' || coalesce(zalrero_id, 'NULL')", "customer_jobs"));
             var unknownAccount = new CustomerJobRequest { JsonData = "{}", CustomerJobId = 31, VendorAccountId = 999999, APIPassword = Token, BaseURL = Crm };
             Assert.Equal("Owner email address not found for Vendor ID 999999.", CRMFunctions.SyncCRMCustomerJobstoZalreRo(unknownAccount).Result.Message);
         }

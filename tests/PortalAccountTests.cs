@@ -37,6 +37,9 @@ namespace EnterpriseApplications.Tests
             var wrong = ZalreRo.GetLoginUser(new LoginCriteria { RecordTypeInd = "C", PortalUserId = "ann@globex.test", PortalPassword = "guess" });
             Assert.Equal((null, ServiceStatus.Failure), (wrong.LfPortalUserId, wrong.ResponseCode));
             Assert.Null(ZalreRo.GetLoginUser(new LoginCriteria { RecordTypeInd = "C", PortalUserId = "ann@globex.test" }).LfPortalUserId);
+            var eve = ZalreRo.GetLoginUser(new LoginCriteria { RecordTypeInd = "E", PortalUserId = "eve@acme.test", PortalPassword = "eve" });
+            Assert.Equal(("012003000000000211", Eve), (eve.LfPortalUserId, eve.UniqueId));
+            Assert.Null(ZalreRo.GetLoginUser(new LoginCriteria { RecordTypeInd = "E", PortalUserId = "eve@acme.test", PortalPassword = "guess" }).LfPortalUserId);
 
             var byAccessId = ZalreRo.GetLoginUser(new LoginCriteria { RecordTypeInd = "C", AccessID = "access-mail" });
             Assert.Null(byAccessId.LfPortalUserId);
@@ -51,7 +54,7 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void CandidatesLogInByTheirMobilePhoneOrAToken()
+        public void PortalUsersLogInByTheirMobilePhoneOrAToken()
         {
             var byPhone = ZalreRo.GetLoginUserFromEmailOrPhone(new GetLoginUserFromEmailOrPhoneRequest { AccessID = "access-phone", Token = "token-1", RecordType = GetLoginUserFromEmailOrPhoneRequest.RecordTypeInd.Candidate, LoginUserFromEmailOrPhone = GetLoginUserFromEmailOrPhoneRequest.LoginUserFromEmailOrPhoneType.Phone });
             var user = Assert.Single(byPhone.LoginUserList);
@@ -63,6 +66,8 @@ namespace EnterpriseApplications.Tests
             // The token's request names the portal e-mail; the user logs in with the stored password.
             var byToken = ZalreRo.GetLoginUserFromEmailOrPhone(new GetLoginUserFromEmailOrPhoneRequest { AccessID = "access-token", Token = "token-2", RecordType = GetLoginUserFromEmailOrPhoneRequest.RecordTypeInd.Candidate, LoginUserFromEmailOrPhone = GetLoginUserFromEmailOrPhoneRequest.LoginUserFromEmailOrPhoneType.ByToken });
             Assert.Equal((AnnUser, Ann), (Assert.Single(byToken.LoginUserList).LfPortalUserId, byToken.LoginUserList[0].UniqueId));
+            var employee = ZalreRo.GetLoginUserFromEmailOrPhone(new GetLoginUserFromEmailOrPhoneRequest { AccessID = "access-eve", Token = "token-3", RecordType = GetLoginUserFromEmailOrPhoneRequest.RecordTypeInd.Employee, LoginUserFromEmailOrPhone = GetLoginUserFromEmailOrPhoneRequest.LoginUserFromEmailOrPhoneType.ByToken });
+            Assert.Equal(("012003000000000211", Eve), (Assert.Single(employee.LoginUserList).LfPortalUserId, employee.LoginUserList[0].UniqueId));
         }
 
         [Fact]
@@ -105,7 +110,7 @@ namespace EnterpriseApplications.Tests
             Assert.Equal(("Acme Staffing", "Dallas Office", "12-3-1", "Globex", "May 01, 2024", Ann, "Ann", ""), (contact.CorporationName, contact.LocationName, contact.FormatEntityNo, contact.EntityName, contact.LastUsedDate, contact.CustomerContactId, contact.FirstName, contact.Status));
 
             var employee = Assert.Single(ZalreRo.LinkLFPortalUsers(new LinkLFPortalUsersRequest { CallerInd = "E", PortalEmail = "eve@acme.test" }).ResponseObjectList);
-            Assert.Equal(("12-3-201", "Eve Stone", "Jun 10, 2024", "2145550202", "Moved away"), (employee.FormatEntityNo, employee.EntityName, employee.LastUsedDate, employee.CellPhone, employee.InactiveReason));
+            Assert.Equal(("12-3-201", "Eve Stone", "Jun 10, 2024", "2145550202", "Inactive", "Moved away"), (employee.FormatEntityNo, employee.EntityName, employee.LastUsedDate, employee.CellPhone, employee.Status, employee.InactiveReason));
             Assert.Null(ZalreRo.LinkLFPortalUsers(new LinkLFPortalUsersRequest { CallerInd = "C", PortalEmail = "nobody@globex.test" }).ResponseObjectList);
         }
         [Fact]
@@ -147,6 +152,8 @@ namespace EnterpriseApplications.Tests
             var added = CustomerFunctions.UpdateCustomerContacts(new CustomerContactsCriteria { customerNo = "012003000000000001", title = "Clerk", portalUserTypeId = "2" });
             Assert.Equal(ServiceStatus.Success, added.ResponseCode);
             Assert.Equal("Clerk", Scalar("select title from customer_contacts where customer_contact_id = ?", added.totalRecords));
+            var untyped = CustomerFunctions.UpdateCustomerContacts(new CustomerContactsCriteria { customerNo = "012003000000000001", title = "Temp" });
+            Assert.Equal("Temp|NULL", Scalar("select title || '|' || coalesce(portal_user_type_id::text, 'NULL') from customer_contacts where customer_contact_id = ?", untyped.totalRecords));
         }
 
         [Fact]

@@ -54,10 +54,12 @@ namespace EnterpriseApplications.Tests
             Assert.Equal(new[] { "12-3-53", "12-3-52", "12-3-51" }, orders.Select(x => x.workOrderNoSbbtring));
             var electronic = orders[2];
             Assert.Equal(("Electronic WO", "Dispatched", "Y", "3", "2", "Warehouse", "Monday", "08:00 AM"), (electronic.dispatchMethod, electronic.displayWorkOrderStatus, electronic.showButton, electronic.workersRequested, electronic.workersAssigned, electronic.jobName, electronic.workDay, electronic.workStartTime));
-            Assert.EndsWith("12-3-51-1.pdf", electronic.ewoPdfFileName);
+            Assert.Equal(@"12\3\12-3-51-1.pdf", electronic.ewoPdfFileName);
             Assert.Equal("https://docs.example.test/view", electronic.ewoUrl);
             Assert.Equal(("12-3-91", "Paid", "", ""), (orders[1].invoiceNoString, orders[1].displayWorkOrderStatus, orders[1].ewoPdfFileName, orders[1].ewoUrl));
             Assert.Equal("12-3-51", Assert.Single(CustomerFunctions.GetWorkOrders(new WorkOrdersCriteria { customerNo = Globex, workOrderNo = "12-3-51" })._WorkOrdersOutput).workOrderNoSbbtring);
+            var between = CustomerFunctions.GetWorkOrders(new WorkOrdersCriteria { customerNo = Globex, workOrderDateFrom = "2024-06-04", workOrderDateTo = "2024-06-05" })._WorkOrdersOutput;
+            Assert.Equal(new[] { "12-3-53", "12-3-52" }, between.Select(x => x.workOrderNoSbbtring));
         }
 
         [Fact]

@@ -203,9 +203,8 @@ namespace WELRETRO.Shared.CommonFunctions
       {
         var executionIdentifier = (input.ProjectName?.ToString() ?? "NoProjectName") + "_" + caller;
         var sql = input.SQL;
-        // Parameter values are turned into strings only for the debug file; a null Value throws
-        // here, before the command runs.
-        var sqlParameters = input?.SQLParameters?.Select(x => x.Value.ToString())?.ToArray();
+        // Parameter values are turned into strings only for the debug file.
+        var sqlParameters = input?.SQLParameters?.Select(x => x.Value?.ToString())?.ToArray();
         GenericFunctions.CreateDebugSQLFile(executionIdentifier, sql, sqlParameters);
         using (var sqlCommand = new OdbcCommand(input.SQL, connection))
         {
@@ -234,7 +233,7 @@ namespace WELRETRO.Shared.CommonFunctions
       {
         var errorMessage = ex.Message;
         var sql = input.SQL;
-        var sqlParameters = input?.SQLParameters?.Select(x => x.Value.ToString())?.ToArray();
+        var sqlParameters = input?.SQLParameters?.Select(x => x.Value?.ToString())?.ToArray();
         WriteDBConnectionError(errorMessage, sql, sqlParameters);
         output.ResponseCode = ServiceStatus.Invalid;
         output.ErrorMessage = ex.Message;
@@ -255,7 +254,7 @@ namespace WELRETRO.Shared.CommonFunctions
       {
         var executionIdentifier = (input.ProjectName?.ToString() ?? "NoProjectName") + "_" + caller;
         var sql = input.SQL;
-        var sqlParameters = input?.SQLParameters?.Select(x => x.Value.ToString())?.ToArray();
+        var sqlParameters = input?.SQLParameters?.Select(x => x.Value?.ToString())?.ToArray();
         GenericFunctions.CreateDebugSQLFile(executionIdentifier, sql, sqlParameters);
 
         // For the ODBC path, DSN holds an ODBC DSN string; for SQL Server it must be a full
@@ -344,7 +343,7 @@ namespace WELRETRO.Shared.CommonFunctions
       {
         var errorMessage = ex.Message;
         var sql = input.SQL;
-        var sqlParameters = input?.SQLParameters?.Select(x => x.Value.ToString())?.ToArray();
+        var sqlParameters = input?.SQLParameters?.Select(x => x.Value?.ToString())?.ToArray();
         WriteDBConnectionError(errorMessage, sql, sqlParameters);
         output.ResponseCode = ServiceStatus.Invalid;
         output.ErrorMessage = ex.Message;
@@ -380,7 +379,7 @@ namespace WELRETRO.Shared.CommonFunctions
       {
         var executionIdentifier = (input.ProjectName?.ToString() ?? "NoProjectName") + "_" + caller;
         var sql = input.SQL;
-        var sqlParameters = input?.SQLParameters?.Select(x => x.Value.ToString())?.ToArray();
+        var sqlParameters = input?.SQLParameters?.Select(x => x.Value?.ToString())?.ToArray();
         GenericFunctions.CreateDebugSQLFile(executionIdentifier, sql, sqlParameters);
 
 
@@ -448,7 +447,7 @@ namespace WELRETRO.Shared.CommonFunctions
 
         var errorMessage = ex.Message;
         var sql = input.SQL;
-        var sqlParameters = input?.SQLParameters?.Select(x => x.Value.ToString())?.ToArray();
+        var sqlParameters = input?.SQLParameters?.Select(x => x.Value?.ToString())?.ToArray();
         WriteDBConnectionError(errorMessage, sql, sqlParameters);
         output.ResponseCode = ServiceStatus.Invalid;
         output.ErrorMessage = ex.Message;
@@ -475,7 +474,7 @@ namespace WELRETRO.Shared.CommonFunctions
 
         var executionIdentifier = (input.ProjectName?.ToString() ?? "NoProjectName") + "_" + caller;
         var sql = input.SQL;
-        var sqlParameters = input?.SQLParameters?.Select(x => x.Value.ToString())?.ToArray();
+        var sqlParameters = input?.SQLParameters?.Select(x => x.Value?.ToString())?.ToArray();
         GenericFunctions.CreateDebugSQLFile(executionIdentifier, sql, sqlParameters);
         if (!input.IsSQLServer)
         {
@@ -549,7 +548,7 @@ namespace WELRETRO.Shared.CommonFunctions
 
         var errorMessage = ex.Message;
         var sql = input.SQL;
-        var sqlParameters = input?.SQLParameters?.Select(x => x.Value.ToString())?.ToArray();
+        var sqlParameters = input?.SQLParameters?.Select(x => x.Value?.ToString())?.ToArray();
         WriteDBConnectionError(errorMessage, sql, sqlParameters);
         output.ResponseCode = ServiceStatus.Invalid;
         output.ErrorMessage = ex.Message;
@@ -576,7 +575,7 @@ namespace WELRETRO.Shared.CommonFunctions
 
         var executionIdentifier = (input.ProjectName?.ToString() ?? "NoProjectName") + "_" + caller;
         var sql = input.SQL;
-        var sqlParameters = input?.SQLParameters?.Select(x => x.Value.ToString())?.ToArray();
+        var sqlParameters = input?.SQLParameters?.Select(x => x.Value?.ToString())?.ToArray();
         GenericFunctions.CreateDebugSQLFile(executionIdentifier, sql, sqlParameters);
         if (!input.IsSQLServer)
         {
@@ -648,7 +647,7 @@ namespace WELRETRO.Shared.CommonFunctions
 
         var errorMessage = ex.Message;
         var sql = input.SQL;
-        var sqlParameters = input?.SQLParameters?.Select(x => x.Value.ToString())?.ToArray();
+        var sqlParameters = input?.SQLParameters?.Select(x => x.Value?.ToString())?.ToArray();
         WriteDBConnectionError(errorMessage, sql, sqlParameters);
         output.ResponseCode = ServiceStatus.Invalid;
         output.ErrorMessage = ex.Message;

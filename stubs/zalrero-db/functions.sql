@@ -40,11 +40,19 @@ create function sf_UniqueIdentifierToString(id varchar) returns varchar language
     then ltrim(substr(id, 1, 3), '0') || '-' || ltrim(substr(id, 4, 3), '0') || '-' || ltrim(substr(id, 7), '0')
     else '' end $$;
 
--- "1-2-345" -> "001002000000000345", the inverse; '' unless the id has exactly two dashes.
+-- "1-2-345" -> "001002000000000345", the inverse; an id already of 18 digits comes back as it is;
+-- '' unless the id has exactly two dashes.
 create function sf_stringtouniqueidentifier(id varchar) returns varchar language sql immutable as $$
-  select case when length(id) - length(replace(id, '-', '')) = 2
+  select case when id ~ '^[0-9]{18}$' then id
+    when length(id) - length(replace(id, '-', '')) = 2
     then lpad(split_part(id, '-', 1), 3, '0') || lpad(split_part(id, '-', 2), 3, '0') || lpad(split_part(id, '-', 3), 12, '0')
     else '' end $$;
+
+-- SQL Anywhere compares a date with text by converting the text to a date.
+create function sa_date_ge_text(date, varchar) returns boolean language sql stable as 'select $1 >= $2::date';
+create function sa_date_le_text(date, varchar) returns boolean language sql stable as 'select $1 <= $2::date';
+create operator >= (leftarg = date, rightarg = varchar, function = sa_date_ge_text);
+create operator <= (leftarg = date, rightarg = varchar, function = sa_date_le_text);
 
 -- SQL Anywhere joins strings with +.
 create function sa_string_plus(text, text) returns text language sql immutable as 'select $1 || $2';
@@ -86,7 +94,7 @@ begin
     when 'TIME' then return to_char(val::text::time, 'HH12:MI AM');
     when 'AMOUNT' then return to_char(val::text::numeric, 'FM999,999,990.00');
     when 'UNIQUEID' then return sf_UniqueIdentifierToString(val::text);
-    when 'PHONE' then return regexp_replace(val::text, '^(\d{3})(\d{3})(\d{4})$', '(\1) \2-\3');
+    when 'PHONE' then return regexp_replace(val::text, E'^(\\d{3})(\\d{3})(\\d{4})$', E'(\\1) \\2-\\3');
     else return val::text;
   end case;
 end $$;

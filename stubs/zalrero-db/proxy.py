@@ -16,7 +16,7 @@
 # Usage: proxy.py LISTEN_PORT POSTGRES_PORT SCHEMA_SQL FUNCTIONS_SQL
 import queue, re, socket, struct, sys, threading
 
-TOKEN = re.compile(r"""(?P<ws>\s+)|(?P<comment>--[^\n]*|//[^\n]*|/\*.*?\*/)|(?P<str>'(?:[^']|'')*')
+TOKEN = re.compile(r"""(?P<ws>\s+)|(?P<comment>--[^\n]*|//[^\n]*|/\*.*?\*/)|(?P<str>[Ee]?'(?:[^'\\]|''|\\.)*')
   |(?P<qid>"(?:[^"]|"")*")|(?P<word>[A-Za-z_@#][A-Za-z0-9_@#$]*)|(?P<num>\d+(?:\.\d*)?|\.\d+)
   |(?P<op><>|<=|>=|!=|\|\||::|.)""", re.S | re.X)
 DATE_FUNCTIONS = {"dateadd", "datediff"}

@@ -26,6 +26,8 @@ as_pg "psql -q -tAc \"select 1 from pg_roles where rolname='zalrero'\"" | grep -
 as_pg "psql -q -tAc \"select 1 from pg_roles where rolname='zalrero_app_user'\"" | grep -q 1 || as_pg "psql -q -c 'create role zalrero_app_user login in role zalrero'"
 as_pg "psql -q -c 'drop database if exists zalrero with (force)'"
 as_pg "psql -q -c 'create database zalrero owner zalrero'"
+# SQL Anywhere reads a backslash in a string literal as an escape (\\ is one backslash).
+as_pg "psql -q -c 'alter database zalrero set standard_conforming_strings = off'"
 PGPASSWORD=zalrero psql -q -v ON_ERROR_STOP=1 -h 127.0.0.1 -U zalrero -d zalrero -f "$here/schema.sql" -f "$here/functions.sql"
 cat > /etc/odbc.ini <<INI
 [ZalreRo]

@@ -37,7 +37,8 @@ insert into payment_transaction_types values (1, 'Check');
 insert into payments values ('012003000000000081', '012003000000000001', 12, 3, 1, '1001', 'P');
 insert into payments_applied values ('012003000000000081', '012003000000000091', '2024-05-02', 1234.5);
 insert into web_app_requests (web_app_request_id, caller_ind, corp_code, loc_code, additional_info_1, additional_info_2, requested_time) values
-  ('access-phone', 'LOGIN', 12, 3, 'token-1', '2145550112', now()), ('access-token', 'LOGIN', 12, 3, 'token-2', 'ann@globex.test', now());
+  ('access-phone', 'LOGIN', 12, 3, 'token-1', '2145550112', now()), ('access-token', 'LOGIN', 12, 3, 'token-2', 'ann@globex.test', now()),
+  ('access-eve', 'LOGIN', 12, 3, 'token-3', 'eve@acme.test', now());
 insert into ws_configuration values ('CUSTOMER_PORTAL', 'SessionMinutes', 'N', '30'), ('OTHER_APP', 'Theme', 'S', 'dark');
 insert into sc_notifications values ('012003000000000131', 'quotes', '012003000000000141', 'customer', '012003000000000099', '2024-06-03 14:30:00'),
   ('012003000000000132', 'invoices', '012003000000000151', 'customer', '012003000000000099', '2024-06-04 09:00:00');

@@ -501,7 +501,7 @@ namespace WELRETRO.Shared.ProjectFunctions.CRM
                     SqlCommand = sqlCommand,
                     PKColumnName = "customer_job_id",
                     Processed = "N", // Mark as unprocessed
-                    ZalreroSyncId = (!string.IsNullOrWhiteSpace(customerJobIdFromDb)) ? customerJobIdFromDb : "null", // Retrieved ZalreroSyncId
+                    ZalreroSyncId = (!string.IsNullOrWhiteSpace(customerJobIdFromDb)) ? customerJobIdFromDb : null, // Retrieved ZalreroSyncId
                     TableName = "customer_jobs",
                     VendorAccountId = request.VendorAccountId,
                     VendorId = request.CustomerJobId

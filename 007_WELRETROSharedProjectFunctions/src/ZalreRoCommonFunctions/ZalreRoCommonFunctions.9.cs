@@ -61,7 +61,7 @@ namespace WELRETRO.Shared.ProjectFunctions.ZalreRoCommonFunctions
         employees.phone_mobile as contact_mobile_phone,  
         Isnull(employees.text_to_cellphone, 'N') as text_to_cellphone, 
         employees.email as contact_email,   
-        (If employees.work_eligibility_status_ind = 'I' Then 'Inactive' Else '' Endif) as Status,   
+        (If employees.work_eligibility_status_ind = 'I' Then 'Inactive' Else '' Endif) as status,   
         (Select reason_name from employee_inactive_reasons where employee_inactive_reasons.inactive_reason_id = employees.inactive_reason_id) as inactive_reason
 from lf_portal_user_unique_ids, employees, corporation, location_info   
 Where unique_id = employee_id  
