@@ -219,6 +219,9 @@ namespace DradaTia.SysaRix {
         private string Day3SecondMealBreakStartField;
 
         [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string Day3ShiftEndTimeField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Day3ShiftStartTimeField;
 
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -1356,6 +1359,19 @@ namespace DradaTia.SysaRix {
                 if ((object.ReferenceEquals(this.Day3SecondMealBreakStartField, value) != true)) {
                     this.Day3SecondMealBreakStartField = value;
                     this.RaisePropertyChanged("Day3SecondMealBreakStart");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Day3ShiftEndTime {
+            get {
+                return this.Day3ShiftEndTimeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.Day3ShiftEndTimeField, value) != true)) {
+                    this.Day3ShiftEndTimeField = value;
+                    this.RaisePropertyChanged("Day3ShiftEndTime");
                 }
             }
         }
