@@ -188,7 +188,7 @@ namespace WELRETRO.Shared.Models.Common
         // Get node name (string) from source property
         private string ProcessModelTypes(WCFProperty modelAsProperties)
         {
-            if (modelAsProperties.Value != null)
+            if (modelAsProperties.Value != null || (modelAsProperties.ListValue == null && modelAsProperties.PropertyList == null))
             {
                 modelAsProperties.Name = modelAsProperties.Name + ":Value";
             }
@@ -278,7 +278,9 @@ namespace WELRETRO.Shared.Models.Common
                     // If has default value
                     else
                     {
-                        lineString = $"\"{this.GetNodeName(modelAsProperties.Name)}\":\"{this.GetJsonStringValue(modelAsProperties.Value)}\",";
+                        lineString = modelAsProperties.Value == null
+                            ? $"\"{this.GetNodeName(modelAsProperties.Name)}\":null,"
+                            : $"\"{this.GetNodeName(modelAsProperties.Name)}\":\"{this.GetJsonStringValue(modelAsProperties.Value)}\",";
                         jsonString = jsonString + lineString;
                     }
                 }
@@ -286,7 +288,7 @@ namespace WELRETRO.Shared.Models.Common
                 else
                 {
                     // If first child's name ends with "PropertyList", its an array of json objects. Else its a json object
-                    var isObjectArray = modelAsProperties?.PropertyList?.First()?.Name?.EndsWith("PropertyList") == true;
+                    var isObjectArray = modelAsProperties?.PropertyList?.Count == 0 || modelAsProperties?.PropertyList?.FirstOrDefault()?.Name?.EndsWith("PropertyList") == true;
 
                     lineString = isObjectArray ? $"\"{this.GetNodeName(modelAsProperties.Name)}\":[" : $"\"{this.GetNodeName(modelAsProperties.Name)}\":{{";
 
