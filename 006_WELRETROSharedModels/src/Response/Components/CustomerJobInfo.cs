@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using WELRETRO.Shared.Models.Request;
 using WELRETRO.Shared.Models.Response;
 using System.Xml.Serialization;
@@ -53,11 +54,11 @@ namespace WELRETRO.Shared.Models.Response.Components
             get
             {
                 // Any value that fails to parse, including null or empty, yields null instead of
-                // throwing. Parsing follows the current culture, so "03/04/2020" reads as March 4
-                // under en-US.
+                // throwing. Parsing uses the invariant culture, so "03/04/2020" reads as March 4
+                // on any server.
                 try
                 {
-                    return DateTime.Parse(_startDate);
+                    return DateTime.Parse(_startDate, CultureInfo.InvariantCulture);
                 }
                 catch
                 {
@@ -68,7 +69,7 @@ namespace WELRETRO.Shared.Models.Response.Components
             {
                 // Writes month/day/year; 2020-03-04 becomes "03/04/2020". Assigning null clears
                 // the backing string.
-                _startDate = value.HasValue ? value.Value.ToString("MM/dd/yyyy") : null;
+                _startDate = value.HasValue ? value.Value.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) : null;
             }
         }
         /// <summary>
@@ -81,7 +82,7 @@ namespace WELRETRO.Shared.Models.Response.Components
             {
                 try
                 {
-                    return DateTime.Parse(_lastUsedDate);
+                    return DateTime.Parse(_lastUsedDate, CultureInfo.InvariantCulture);
                 }
                 catch
                 {
@@ -90,7 +91,7 @@ namespace WELRETRO.Shared.Models.Response.Components
             }
             set
             {
-                _lastUsedDate = value.HasValue ? value.Value.ToString("MM/dd/yyyy") : null;
+                _lastUsedDate = value.HasValue ? value.Value.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) : null;
             }
         }
         /// <summary>
@@ -104,7 +105,7 @@ namespace WELRETRO.Shared.Models.Response.Components
             {
                 try
                 {
-                    return DateTime.Parse(_closedDate);
+                    return DateTime.Parse(_closedDate, CultureInfo.InvariantCulture);
                 }
                 catch
                 {
@@ -113,7 +114,7 @@ namespace WELRETRO.Shared.Models.Response.Components
             }
             set
             {
-                _closedDate = value.HasValue ? value.Value.ToString("MM/dd/yyyy") : null;
+                _closedDate = value.HasValue ? value.Value.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) : null;
             }
         }
         public string JobStatus { get; set; }
