@@ -47,9 +47,17 @@ FROM {{oj ""customer_jobs"" RIGHT OUTER JOIN ""customer_documents"" ON ""custome
                 {
                     _ODBCParameter.Add(new ODBCParameter(OdbcType.VarChar, criteria.CorpCode));
                 }
+                else
+                {
+                    _ODBCParameter.Add(new ODBCParameter(OdbcType.VarChar, ""));
+                }
                 if (!string.IsNullOrWhiteSpace(criteria?.LocCode))
                 {
                     _ODBCParameter.Add(new ODBCParameter(OdbcType.VarChar, criteria.LocCode));
+                }
+                else
+                {
+                    _ODBCParameter.Add(new ODBCParameter(OdbcType.VarChar, ""));
                 }
                 if (!string.IsNullOrWhiteSpace(criteria.CustomerNo))
                 {
