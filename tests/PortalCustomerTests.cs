@@ -93,6 +93,7 @@ namespace EnterpriseApplications.Tests
 
             var detail = CustomerFunctions.GetInvoiceDetail(new InvoiceDetailRequest { CustomerContactId = Ann, InvoiceNo = "12-3-91" });
             Assert.Equal(("1,400.00", "Dallas Office", "9.75", "12-3-81"), (detail.Labor, detail.Location, detail.TotalHours, Assert.Single(detail.PaymentList).PaymentNo));
+            Assert.Equal(ServiceStatus.Error, CustomerFunctions.GetInvoiceDetail(new InvoiceDetailRequest { CustomerContactId = Ann, InvoiceNo = "" }).ResponseCode);
 
             var quote = Assert.Single(CustomerFunctions.GetQuotes(new QuotesRequest { QuotesCriteria = new QuotesCriteria { CustomerContactId = Ann } }).QuoteOutputList);
             Assert.Equal(("12-3-141", "Night crew", "Ann Lee", "Jul 03, 2024"), (quote.QuoteNoFormatted, quote.Description, quote.PreparedFor, quote.ValidUntil));

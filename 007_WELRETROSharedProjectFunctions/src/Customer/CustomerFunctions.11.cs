@@ -31,6 +31,8 @@ namespace WELRETRO.Shared.ProjectFunctions.Customer
                     CallerInd = "C",
                     SecurityAccessName = "Invoice_Details_pg"
                 })) == null || response.ResponseCode == ServiceStatus.Error) return response;
+                if (string.IsNullOrWhiteSpace(criteria?.InvoiceNo))
+                    return new InvoiceDetailResponse { ErrorMessage = "Invoice number is required.", ResponseCode = ServiceStatus.Error };
                 //END INITIAL CHECKS
 
                 var withInvoiceNoSQL = !string.IsNullOrWhiteSpace(criteria?.InvoiceNo) ? "and ( invoices.invoice_no = ? ) " : "";
