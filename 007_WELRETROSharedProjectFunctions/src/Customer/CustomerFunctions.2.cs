@@ -229,7 +229,7 @@ namespace WELRETRO.Shared.ProjectFunctions.Customer
                                 corporation.corp_code = location_info.corp_code
                                 and corporation.corp_code = customers.corp_code
                                 and location_info.loc_code = customers.loc_code
-                              )
+                              ) as location_name
                               from customers, customer_contacts left join LF_PORTAL_USER_TYPES
                               on  customer_contacts.portal_user_type_id = LF_PORTAL_USER_TYPES.portal_user_type_id
                               where customers.customer_no = customer_contacts.customer_no
