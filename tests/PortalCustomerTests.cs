@@ -179,6 +179,8 @@ namespace EnterpriseApplications.Tests
         public void DropdownsListTheirRows()
         {
             Assert.Single(CustomerFunctions.GetDropDownLocationsEmail(new LoginCriteria { PortalUserId = "ann@globex.test" }).DropdownValues);
+            Assert.Equal("Dallas Office", Assert.Single(CustomerFunctions.GetDropDownGetCustomerContactOffices(new CustomerContactOfficesCriteria { Email = "ann@globex.test", CustomerNo = Globex }).DropdownValues).DisplayValue);
+            Assert.Null(CustomerFunctions.GetDropDownGetCustomerContactOffices(new CustomerContactOfficesCriteria { Email = "nobody@globex.test", CustomerNo = Globex }).DropdownValues);
             Assert.Equal(2, CustomerFunctions.GetDropDownCustomerJobs(new CustomerJobsCriteria { customerNo = Globex }).DropdownValues.Length);
             Assert.Equal(2, CustomerFunctions.GetDropDownStateCode().DropdownValues.Length);
             Assert.Equal(2, CustomerFunctions.GetDropDownFranchiseLocations(new FranchiseLocationsCriteria { CorpCode = "12" }).DropdownValues.Length);

@@ -53,11 +53,13 @@ namespace WELRETRO.Shared.ProjectFunctions.Customer
             }
 
             // Groups by the display text before its last " (" suffix, so labels that differ only
-            // in that suffix fall into one group. Every value must contain " (", because
-            // LastIndexOf returns -1 and Substring(0, -1) throws. This line also throws if
-            // DropdownValues is null, since the null check above only guards the de-duplication
-            // step.
-            IEnumerable<IGrouping<string, DropdownValues>> _groupedData = DDownResponse.DropdownValues.GroupBy(x => x.DisplayValue.Substring(0, x.DisplayValue.LastIndexOf(" (")));
+            // in that suffix fall into one group. A value without " (" is grouped by its whole
+            // text. When there are no values, the response is returned as it is.
+            if (DDownResponse?.DropdownValues == null)
+            {
+                return DDownResponse;
+            }
+            IEnumerable<IGrouping<string, DropdownValues>> _groupedData = DDownResponse.DropdownValues.GroupBy(x => StripOfficeSuffix(x.DisplayValue));
 
             List<DropdownValues> groupedList = new List<DropdownValues>();
 
@@ -69,7 +71,7 @@ namespace WELRETRO.Shared.ProjectFunctions.Customer
                 if (item.Count() == 1)
                 {
                     var temp = item.First();
-                    temp.DisplayValue = temp.DisplayValue.Substring(0, temp.DisplayValue.LastIndexOf(" ("));
+                    temp.DisplayValue = StripOfficeSuffix(temp.DisplayValue);
                     groupedList.Add(temp);
                 }
                 else
@@ -81,6 +83,12 @@ namespace WELRETRO.Shared.ProjectFunctions.Customer
             }
             DDownResponse.DropdownValues = groupedList.ToArray();
             return DDownResponse;
+        }
+
+        private static string StripOfficeSuffix(string displayValue)
+        {
+            int index = displayValue.LastIndexOf(" (");
+            return index >= 0 ? displayValue.Substring(0, index) : displayValue;
         }
 
         public static LoadDropdownResponse GetDropDownPositions()
