@@ -160,6 +160,9 @@ namespace EnterpriseApplications.Tests
 
             Assert.Equal(ServiceStatus.Success, CustomerFunctions.ActivateCustomerContact(new CustomerContactsCriteria { customerContactId = "12-3-11" }).ResponseCode);
             Assert.Equal("ann.lee@globex.test|", Scalar("select email || '|' || pending_email from customer_contacts where customer_contact_id = ?", Ann));
+            // A repeated confirmation keeps the confirmed address.
+            CustomerFunctions.ActivateCustomerContact(new CustomerContactsCriteria { customerContactId = "12-3-11" });
+            Assert.Equal("ann.lee@globex.test|", Scalar("select email || '|' || pending_email from customer_contacts where customer_contact_id = ?", Ann));
 
             Assert.Equal(ServiceStatus.Success, CustomerFunctions.UpdateContactRecentActivity(new CustomerContactsCriteria { customerContactId = Ann, corpCode = "12", locCode = "3" }).ResponseCode);
             Assert.Equal("1", Scalar("select count(*) from lf_portal_user_unique_ids where unique_id = ? and last_logon_time is not null", Ann));

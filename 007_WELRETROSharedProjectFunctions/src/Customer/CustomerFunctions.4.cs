@@ -258,8 +258,8 @@ and agree_form_inst_id = ?
         }
         /// <summary>
         /// Confirms a pending e-mail by copying pending_email into email and then clearing
-        /// pending_email. Repeating the call afterwards copies the now-empty pending_email over
-        /// email.
+        /// pending_email. Repeating the call afterwards keeps email, since pending_email is then
+        /// empty.
         /// </summary>
         public static BaseResponse ActivateCustomerContact(CustomerContactsCriteria _CustomerContactsCriteria)
         {
@@ -274,10 +274,10 @@ and agree_form_inst_id = ?
             try
             {
                 // The right-hand sides of SET read the row's values from before the update, so
-                // email gets the old pending_email even though pending_email is cleared in the
-                // same statement.
+                // email gets the old pending_email, when one is set, even though pending_email is
+                // cleared in the same statement.
                 string sqlString = @"update customer_contacts  set  
-                email = pending_email , 
+                email = case when pending_email is null or pending_email = '' then email else pending_email end , 
                 pending_email = ''
                 where customer_contact_id = sf_stringtouniqueidentifier(?) ";
 
