@@ -161,7 +161,7 @@ namespace WELRETRO.Shared.ProjectFunctions.Customer
                 }
 
                 // Success is reported only when the statement affects at least one row. An update
-                // whose contact id matches nothing keeps the initial Fail / "Error" response.
+                // whose contact id matches nothing gets a Fail / "Error" response.
                 if (DataManagerFunctions.ExecuteSQL(new DataManagerRequest()
                 {
                     SQL = SQL,
@@ -178,6 +178,11 @@ namespace WELRETRO.Shared.ProjectFunctions.Customer
                     {
                         toReturn.totalRecords = _quoteNo;
                     }
+                }
+                else
+                {
+                    toReturn.ResponseCode = ServiceStatus.Fail;
+                    toReturn.ErrorMessage = "Error";
                 }
                 return toReturn;
 
