@@ -128,6 +128,16 @@ namespace EnterpriseApplications.Tests
             Assert.Contains("Cc: dallas@acme.test", message);
             Assert.Contains("Dear Ann, order " + order.FormattedPendingOrderID + " at Warehouse reports to Bob Ray:", message.Replace("=\n", ""));
             Assert.Contains("Forklift Driver", message);
+
+            // An order for a job that is not on file is mailed with the job name it was given.
+            marker = Guid.NewGuid().ToString();
+            var adHoc = CustomerFunctions.PlaceOrder(new PlaceOrderRequest { PlaceOrderCriteria = new PlaceOrderCriteria
+            {
+                CustomerContactId = Ann, corp_code = "12", loc_code = "3", CustomerNo = Globex, job_name = "Pop-up stand", work_start_date = "2024-07-02", RawEmailMessage = marker + " at @JOBNAME",
+                PendingOrderPositionList = new List<PendingOrderPosition> { new() { corp_code = "12", loc_code = "3", job_position_id = "012003000000000031", workers_requested = "1" } }
+            } });
+            Assert.Single(adHoc.PlaceOrderOutputList);
+            Assert.Contains(marker + " at Pop-up stand", MailboxReader.Find(marker));
         }
 
         [Fact]

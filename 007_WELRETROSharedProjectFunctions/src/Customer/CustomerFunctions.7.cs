@@ -174,13 +174,22 @@ values
                             questionMarkString = questionMarkString.TrimEnd(',');
                             sql = sql.Replace("*", questionMarkString);
 
-                            WELRETRO.Shared.CommonFunctions.DataManagerFunctions.ExecuteSQL(new DataManagerRequest
+                            var positionResult = WELRETRO.Shared.CommonFunctions.DataManagerFunctions.ExecuteSQL(new DataManagerRequest
                             {
                                 DSN = DataManagerFunctions.ZalreRoDSN,
                                 ProjectName = ProjectNames.ZalreRo,
                                 SQL = sql,
                                 SQLParameters = odbcParameters
                             }, nameof(CustomerFunctions.PlaceOrder));
+
+                            if (positionResult?.Output != 1)
+                            {
+                                return new PlaceOrderResponse
+                                {
+                                    ResponseCode = Models.New.Response.Common.ServiceStatus.Fail,
+                                    ErrorMessage = positionResult?.ErrorMessage ?? "Unable to insert into pending order positions"
+                                };
+                            }
                         }
                     }
 
@@ -200,14 +209,13 @@ pending_orders.work_order_comments as @ADDITIONALCOMMENTS,
 location_info.email_address as @OFFICEEMAIL,
 sf_formatentity(location_info.phone_1,'PHONE')  as @OFFICEPHONE,
 brands.brand_name as @TRADENAME
-from pending_orders, corporation, location_info, customer_jobs, brands
+from pending_orders left outer join customer_jobs on customer_jobs.customer_job_id = pending_orders.customer_job_id, corporation, location_info, brands
 where corporation.corp_code = pending_orders.corp_code
 and location_info.corp_code = pending_orders.corp_code
 and location_info.loc_code = pending_orders.loc_code
 and brands.brand_id = location_info.brand_id
 and location_info.active_indicator = 'Y'
 and pending_orders.pending_order_id = ?
-and customer_jobs.customer_job_id = pending_orders.customer_job_id
 ";
 
                     var sqlEmailDataResult = WELRETRO.Shared.CommonFunctions.DataManagerFunctions.ExecuteSELDataSet(new DataManagerRequest
