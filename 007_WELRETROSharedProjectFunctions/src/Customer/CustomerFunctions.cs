@@ -357,8 +357,8 @@ Endif)  as ewo_url
         }
         /// <summary>
         /// Lists employees on the customer's work orders for one corp and loc, combining
-        /// work_orders with work_orders_r. If anything throws, the exception is caught and the
-        /// output is returned without a list.
+        /// work_orders with work_orders_r. If anything throws, the exception is rethrown to the
+        /// caller.
         /// </summary>
         public static ScheduledEmployeesOutput GetScheduledEmployees(ScheduledEmployeesCriteria _ScheduledEmployeesCriteria)
         {
@@ -518,6 +518,7 @@ order by 3 desc, 6 desc
             }
             catch (Exception _err)
             {
+                throw;
             }
 
             return _ScheduledEmployeesOutput;
