@@ -90,9 +90,9 @@ Endif)
 Endif), '') as sender_email_address
 ";
                 }
-                // The sender subquery sits in the select list, before the where clause. Its "?" is
-                // therefore the first placeholder, and the first parameter in each list below
-                // fills it.
+                // The sender subquery sits in the select list, before the where clause. When it has
+                // a "?", that is therefore the first placeholder, and the first parameter in each
+                // list below fills it. The Office variant has none, so that parameter is dropped.
                 sqlinfo1 = sqlinfo1.Replace("~", senderEmail);
                 if (string.IsNullOrWhiteSpace(FranchisorWSLocationId))
                 {
@@ -108,8 +108,6 @@ Endif), '') as sender_email_address
                                             locationStaffId),
                         new ServiceRequest.Common.ODBCParameter(DataManagerFunctions.GetOdbcType("INTEGER"), corpCode),
                         new ServiceRequest.Common.ODBCParameter(DataManagerFunctions.GetOdbcType("INTEGER"), locCode) };
-                    if (overrideOption == ServiceRequest.Common.EmailSender.Office)
-                        parameter = parameter.Skip(1).ToArray();
                 }
                 else if (string.IsNullOrWhiteSpace(locationStaffId))
                 {
@@ -123,6 +121,10 @@ Endif), '') as sender_email_address
                                             ""),
                         new ServiceRequest.Common.ODBCParameter(DataManagerFunctions.GetOdbcType("VARCHAR"), FranchisorWSLocationId)
                     };
+                }
+                if (overrideOption == ServiceRequest.Common.EmailSender.Office)
+                {
+                    parameter = parameter?.Skip(1).ToArray();
                 }
                 ///////////////////Get Sender details
 
