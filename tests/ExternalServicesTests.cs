@@ -98,13 +98,16 @@ namespace EnterpriseApplications.Tests
                 {
                     new() { ID = "austin", Address = "1 Main St", City = "Austin", State = "TX", PostalCode = "78701" },
                     new() { ID = "plano", Latitude = "33.02", Longitude = "-96.70" },
-                    new() { ID = "unknown" }
+                    new() { ID = "unknown" },
+                    new() { ID = "lost", City = "Nowhere", State = "ZZ" }
                 }
             }, Distances);
 
             Assert.Equal("32.78,-96.80|30.27,-97.74;33.02,-96.70", asked);
-            Assert.Equal(new[] { ("plano", "12.5", true), ("austin", "195.4", true), ("unknown", null, false) }, sorted.SortedLocationList.Select(x => (x.ID, x.Distance, x.IsSorted)));
+            Assert.Equal(new[] { ("plano", "12.5", true), ("austin", "195.4", true), ("unknown", null, false), ("lost", null, false) }, sorted.SortedLocationList.Select(x => (x.ID, x.Distance, x.IsSorted)));
             Assert.Equal(Status.Error, ZalreRo.SortJobLocations(new SortJobLocationListRequest { Origin = "99999", OriginTypeInd = SortJobLocationListRequest.OriginType.PostalCode, LocationList = new() }, Distances).ResponseCode);
+            // Located sites whose distances cannot be had make the call fail rather than vanish.
+            Assert.Equal(Status.Error, ZalreRo.SortJobLocations(new SortJobLocationListRequest { Origin = "32.78,-96.80", OriginTypeInd = SortJobLocationListRequest.OriginType.Coordinates, LocationList = new() { new() { ID = "plano", Latitude = "33.02", Longitude = "-96.70" } } }, (_, _, _) => null).ResponseCode);
         }
 
         [Fact]

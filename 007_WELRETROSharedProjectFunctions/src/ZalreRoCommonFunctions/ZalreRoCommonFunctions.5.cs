@@ -77,9 +77,9 @@ namespace WELRETRO.Shared.ProjectFunctions.ZalreRoCommonFunctions
                             destinationInfo = null;
                         }
                     }
-                    // The sorted flag records only whether the lookup ran and returned an object.
-                    // A lookup that returns an empty LatLong still counts as sorted.
-                    locationLatLongList.Add(new { ID = location.ID, latLong = destinationInfo?.LatLong ?? "", Address = destinationInfo?.Address ?? "", sorted = destinationInfo != null ? true : false });
+                    // The sorted flag records whether the lookup ran and returned a non-empty LatLong.
+                    // A lookup that returns an empty LatLong counts as unsorted.
+                    locationLatLongList.Add(new { ID = location.ID, latLong = destinationInfo?.LatLong ?? "", Address = destinationInfo?.Address ?? "", sorted = !string.IsNullOrWhiteSpace(destinationInfo?.LatLong) });
                 }
                 var latLongData = locationLatLongList.Where(x => x.sorted);
 
@@ -91,8 +91,10 @@ namespace WELRETRO.Shared.ProjectFunctions.ZalreRoCommonFunctions
                 // is taken as A.
                 DistanceMatrixResponse distanceMatrixResponse = distanceMatrixFunc(null, origin, string.Join(";", locationLatLongList_temp?.Select(x => x.latLong)));
 
-                // If the distance call returns nothing, no located site appears in the result at
-                // all. Only the unsorted ones are appended.
+                // If the distance call returns nothing while there are located sites, the call
+                // returns an Error rather than a partial list.
+                if ((distanceMatrixResponse?.DistanceMatrix == null || distanceMatrixResponse.DistanceMatrix.Count == 0) && locationLatLongList_temp?.Count > 0)
+                    return new SortJobLocationListResponse { ResponseCode = Shared.Models.Common.Components.ServiceStatus.Error, ErrorMessage = "Distance lookup returned no results." };
                 if (distanceMatrixResponse?.DistanceMatrix != null && distanceMatrixResponse.DistanceMatrix.Count > 0)
                 {
                     for (int i = 0; i < locationLatLongList_temp.Count(); i++)
