@@ -75,7 +75,7 @@ namespace EnterpriseApplications.Tests
         [Fact]
         public void AddressesAreGeocodedAndJobLocationsSortedByDistance()
         {
-            foreach (var (address, lat, lng) in new[] { ("Dallas,TX", "32.78", "-96.80"), ("75001", "32.96", "-96.84"), ("1 Main St,Austin,TX,78701", "30.27", "-97.74") })
+            foreach (var (address, lat, lng) in new[] { ("Dallas,TX", "32.78", "-96.80"), ("75001", "32.96", "-96.84"), ("1 Main St,Austin,TX,78701", "30.27", "-97.74"), ("Dock #4,TX", "32.70", "-96.90") })
                 stand_in.PostAsync("geocode/places", new StringContent(new JObject { ["address"] = address, ["lat"] = lat, ["lng"] = lng }.ToString())).Wait();
 
             var dallas = ZalreRo.GetAddressInfo(new GetAddressInfoRequest { city = "Dallas", state = "TX" });
@@ -84,6 +84,7 @@ namespace EnterpriseApplications.Tests
             Assert.Equal(Status.Failure, unknown.ResponseCode);
             Assert.StartsWith("ZERO_RESULTS", unknown.ErrorMessage);
             Assert.Equal("Address cannot be blank", ZalreRo.GetAddressInfo(new GetAddressInfoRequest()).ErrorMessage);
+            Assert.Equal("32.70,-96.90", ZalreRo.GetAddressInfo(new GetAddressInfoRequest { address = "Dock #4", state = "TX" }).LatLong);
 
             string asked = null;
             DistanceMatrixResponse Distances(WELRETRO.Shared.Models.Request.GetGeoLocationDetailsRequest _, string origin, string destinations)

@@ -49,13 +49,13 @@ namespace WELRETRO.Shared.ProjectFunctions.ZalreRoCommonFunctions
                 }
                 if (!string.IsNullOrWhiteSpace(request?.state))
                 {
-                    addressLine += (!string.IsNullOrWhiteSpace(request?.city) ? "," : "") + request.state;
+                    addressLine += (!string.IsNullOrWhiteSpace(addressLine) ? "," : "") + request.state;
                 }
                 if (!string.IsNullOrWhiteSpace(request?.postalcode))
                 {
-                    addressLine += (!string.IsNullOrWhiteSpace(request?.state) ? "," : "") + request.postalcode;
+                    addressLine += (!string.IsNullOrWhiteSpace(addressLine) ? "," : "") + request.postalcode;
                 }
-                GAReqString += addressLine;
+                GAReqString += Uri.EscapeDataString(addressLine);
                 GAReqString += "&key=" + DataManagerFunctions.GoogleMapKey;
 
                 GAReqString = GAReqString.StartsWith("http:") ? GAReqString.Replace("http", "https") : GAReqString;
@@ -90,7 +90,7 @@ namespace WELRETRO.Shared.ProjectFunctions.ZalreRoCommonFunctions
                 return new Models.New.Response.ZalreRo.GetAddressInfoResponse
                 {
                     ResponseCode = Models.Common.Components.ServiceStatus.FAILURE,
-                    ErrorMessage = e.Message + e.StackTrace + GAReqString
+                    ErrorMessage = e.Message
                 };
             }
             return Output;
