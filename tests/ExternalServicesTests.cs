@@ -70,6 +70,12 @@ namespace EnterpriseApplications.Tests
             Database.Run("update bpm_forms set submitted = 'N', imported = 'N' where entity_id = ?", quoteNo);
             Assert.Equal("S", ZalreRo.CancelElectronicQuote(Quote(quoteNo)).ResponseCode);
             Assert.Equal("N", Scalar("select active_ind from bpm_forms where entity_id = ?", quoteNo));
+
+            // A quote on record for another customer is sent again through a new form.
+            var moved = "0120030000" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
+            var first = Assert.Single(ZalreRo.SyncElectronicQuote(Quote(moved)).ResponseObjectList).BPMFormInstanceId;
+            Database.Run("update quotes_r set customer_no = '012003000000000002' where quote_no = ?", moved);
+            Assert.NotEqual(first, Assert.Single(ZalreRo.SyncElectronicQuote(Quote(moved)).ResponseObjectList).BPMFormInstanceId);
         }
 
         [Fact]

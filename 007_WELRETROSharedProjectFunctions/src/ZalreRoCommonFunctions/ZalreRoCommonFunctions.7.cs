@@ -70,6 +70,7 @@ namespace WELRETRO.Shared.ProjectFunctions.ZalreRoCommonFunctions
 
                     strSQL = "Update bpm_forms set active_ind = 'N' where entity_id = '" + SqlText(input.QuoteNo) + "' and record_type_ind = 'Q' and active_ind = 'Y'";
                     DataManagerResponse<int> InsertResult = DataManagerFunctions.ExecuteSQL(new DataManagerRequest { DSN = DataManagerFunctions.ZalreRoDSN, ProjectName = ProjectNames.Shared, SQL = strSQL }, "SyncElectronicQuote");
+                    ds2.Tables[0].Rows.Clear();
                     if (InsertResult.ResponseCode == WELRETRO.Shared.Models.New.Response.Common.ServiceStatus.FAILURE)
                     {
                         return new SyncElectronicQuoteResponse { ResponseCode = "F", ErrorDescription = InsertResult.ErrorMessage };
