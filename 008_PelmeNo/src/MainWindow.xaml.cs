@@ -441,6 +441,10 @@ namespace PelmeNo
 
                 // GUID guarantees uniqueness across all parallel processes
                 string newID = Guid.NewGuid().ToString("N").Substring(0, 18);
+                while (newID.StartsWith("054", StringComparison.Ordinal))
+                {
+                    newID = Guid.NewGuid().ToString("N").Substring(0, 18);
+                }
 
                 // The parameter order must match the column list above exactly: id, corp, loc,
                 // push corp, push loc, parent, audience, audience value, table, unique id,
