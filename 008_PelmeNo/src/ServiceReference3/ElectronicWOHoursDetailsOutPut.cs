@@ -219,6 +219,9 @@ namespace PelmeNo.ServiceReference3 {
         private string day3SecondMealBreakStartField;
 
         [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string day3ShiftEndTimeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string day3ShiftStartTimeField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -1356,6 +1359,19 @@ namespace PelmeNo.ServiceReference3 {
                 if ((object.ReferenceEquals(this.day3SecondMealBreakStartField, value) != true)) {
                     this.day3SecondMealBreakStartField = value;
                     this.RaisePropertyChanged("Day3SecondMealBreakStart");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Day3ShiftEndTime {
+            get {
+                return this.day3ShiftEndTimeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.day3ShiftEndTimeField, value) != true)) {
+                    this.day3ShiftEndTimeField = value;
+                    this.RaisePropertyChanged("Day3ShiftEndTime");
                 }
             }
         }
