@@ -296,9 +296,10 @@ namespace PelleRa
             foreach (var mapping in keywordMappings)
             {
                 string keyword = mapping.Key;
-                // If the list is empty, both branches fail: Count is not 1, so it takes
-                // mapping.Value[index], which throws. Only a single value is shared across
-                // employees.
+                // A keyword with no values is skipped and left in the text. Only a single value
+                // is shared across employees.
+                if (mapping.Value.Count == 0)
+                    continue;
                 string replacementValue = mapping.Value.Count == 1 ? mapping.Value[0] : mapping.Value[index];
 
                 // Keywords are replaced in dictionary order with plain substring matching. If one
