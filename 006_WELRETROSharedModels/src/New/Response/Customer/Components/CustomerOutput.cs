@@ -1,7 +1,7 @@
 namespace WELRETRO.Shared.Models.New.Response.Customer.Components
 {
     /// <summary>
-    /// Has no members, so an instance carries no data.
+    /// Its members, one for each reader column, are in CustomerOutput.Columns.cs.
     /// </summary>
     public partial class CustomerOutput
     {
