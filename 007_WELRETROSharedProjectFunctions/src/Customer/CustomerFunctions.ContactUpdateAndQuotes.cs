@@ -31,7 +31,7 @@ namespace WELRETRO.Shared.ProjectFunctions.Customer
                 ErrorMessage = "Error"
             };
             var userResp = new DataManagerResponse<int>();
-            string _quoteNo = string.Empty;
+            string _newContactId = string.Empty;
             try
             {
                 string _permissionSetting = "Contact_Add_btn";
@@ -63,13 +63,13 @@ namespace WELRETRO.Shared.ProjectFunctions.Customer
                 }
 
                 string SQL = "";
-                _quoteNo = string.Empty;
+                _newContactId = string.Empty;
                 List<ODBCParameter> lstOdbcParamsContacts;
                 // An empty or null customerContactId means a new contact. The new id comes from
                 // GetNextPrimaryKeyId, and the row is inserted with active_indicator fixed to 'Y'.
                 if (string.IsNullOrEmpty(_CustomerContactsCriteria?.customerContactId))
                 {
-                    _quoteNo = DataManagerFunctions.GetNextPrimaryKeyId("customer_contact_id");
+                    _newContactId = DataManagerFunctions.GetNextPrimaryKeyId("customer_contact_id");
                     SQL = $@"insert into customer_contacts ( 
                     customer_no,
                     customer_contact_id,
@@ -86,7 +86,7 @@ namespace WELRETRO.Shared.ProjectFunctions.Customer
                     ) values (?,?,?,?,?,?,?,?,?,?,'Y',? )";
                     lstOdbcParamsContacts = new List<ODBCParameter> {
                         new ODBCParameter(OdbcType.Text, _CustomerContactsCriteria.customerNo),
-                        new ODBCParameter(OdbcType.Text, _quoteNo),
+                        new ODBCParameter(OdbcType.Text, _newContactId),
                         new ODBCParameter(OdbcType.Text, _CustomerContactsCriteria?.phone ?? ""),
                         new ODBCParameter(OdbcType.Text, _CustomerContactsCriteria?.fax ?? ""),
                         new ODBCParameter(OdbcType.Text, _CustomerContactsCriteria?.mobilePhone ?? ""),
@@ -173,10 +173,10 @@ namespace WELRETRO.Shared.ProjectFunctions.Customer
                     toReturn.ResponseCode = ServiceStatus.Success;
                     toReturn.ErrorMessage = "Success";
                     // On insert, the new contact id is returned in totalRecords. On update,
-                    // _quoteNo stays empty and totalRecords is left unset.
-                    if (!string.IsNullOrEmpty(_quoteNo))
+                    // _newContactId stays empty and totalRecords is left unset.
+                    if (!string.IsNullOrEmpty(_newContactId))
                     {
-                        toReturn.totalRecords = _quoteNo;
+                        toReturn.totalRecords = _newContactId;
                     }
                 }
                 else

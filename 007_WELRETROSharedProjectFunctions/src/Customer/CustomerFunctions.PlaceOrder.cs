@@ -319,7 +319,7 @@ order by job_position
                 return new PlaceOrderResponse
                 {
                     ResponseCode = Models.New.Response.Common.ServiceStatus.Fail,
-                    ErrorMessage = (result as BaseResponse)?.ErrorMessage ?? "Unable to insert into pending orders"
+                    ErrorMessage = result?.ErrorMessage ?? "Unable to insert into pending orders"
                 };
             }
             catch (Exception ex)
