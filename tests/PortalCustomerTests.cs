@@ -106,6 +106,18 @@ namespace EnterpriseApplications.Tests
             var url = Assert.Single(CustomerFunctions.GetDocumentDetail(new GetDocumentDetailRequest { CustomerContactId = Ann, CorpCode = "12", LocCode = "3", DocumentId = "012003000000000501" }).GetDocumentDetailOutputList).DocumentURL;
             var accessId = url.Substring("https://docs.example.test/viewer?AccessId=".Length);
             Assert.Equal("CUST_DOC|012003000000000099|012003000000000501|safety|pdf", Scalar("select caller_ind || '|' || location_staff_id || '|' || additional_info_1 || '|' || additional_info_2 || '|' || additional_info_3 from web_app_requests where web_app_request_id = ?", accessId));
+
+            // A contact of another customer gets none of Globex's invoices, quotes or documents.
+            const string Cy = "012003000000000013";
+            Database.Run($"insert into customer_contacts (customer_contact_id, customer_no, corp_code, loc_code, first_name, active_indicator, portal_user_type_id) values ('{Cy}', '012003000000000002', 12, 3, 'Cy', 'Y', 1)");
+            Assert.Empty(CustomerFunctions.GetInvoices(new InvoicesRequest { InvoicesCriteria = new InvoicesCriteria { CustomerContactId = Cy } }).InvoiceOutputList);
+            var foreign = CustomerFunctions.GetInvoiceDetail(new InvoiceDetailRequest { CustomerContactId = Cy, InvoiceNo = "12-3-91" });
+            Assert.Equal((null, 0), (foreign.Labor, foreign.PaymentList.Count));
+            Assert.Empty(CustomerFunctions.GetQuotes(new QuotesRequest { QuotesCriteria = new QuotesCriteria { CustomerContactId = Cy } }).QuoteOutputList);
+            Assert.Empty(CustomerFunctions.GetDocuments(new GetDocumentsRequest { DocumentsCriteria = new DocumentsCriteria { CustomerContactId = Cy } }).DocumentsOutputList);
+            Assert.Empty(CustomerFunctions.GetDocuments(new GetDocumentsRequest { DocumentsCriteria = new DocumentsCriteria { CustomerContactId = Cy, CustomerNo = Globex } }).DocumentsOutputList);
+            url = Assert.Single(CustomerFunctions.GetDocumentDetail(new GetDocumentDetailRequest { CustomerContactId = Cy, CorpCode = "12", LocCode = "3", DocumentId = "012003000000000501" }).GetDocumentDetailOutputList).DocumentURL;
+            Assert.Equal("", Scalar("select additional_info_1 from web_app_requests where web_app_request_id = ?", url.Substring("https://docs.example.test/viewer?AccessId=".Length)));
         }
 
         [Fact]

@@ -215,8 +215,9 @@ namespace WELRETRO.Shared.ProjectFunctions.Customer
                 // The clauses and parameters must stay in the same order. The placeholders are
                 // positional, so each optional "?" here must line up with the parameter added
                 // below in the same sequence: corp, loc, quote number, date to, date from,
-                // customer. If only LocCode and DateFrom are set, the list holds exactly those two
-                // values in that order.
+                // customer, then the caller's contact, whose customer every quote must belong to.
+                // If only LocCode and DateFrom are set, the list holds those two values and the
+                // contact, in that order.
                 string SQL = $@"
 SELECT quotes.loc_code , quotes.corp_code, quotes.quote_no , sf_uniqueidentifiertostring(quotes.quote_no) as quote_no_string, sf_uniqueidentifiertostring(quotes.customer_no) as customer_no_string, SF_FORMATENTITY(quotes.quote_date,'Date_Mmm DD, YYYY') as quote_date , SF_FORMATENTITY(quotes.quote_valid_until,'Date_Mmm DD, YYYY') as quote_valid_until, quotes.customer_no , customers.customer_name , quotes.quote_desc, corporation.name, location_info.location_name, customers.active_indicator, customers.account_type_ind , customers.inactive_reason_ind, ( IF quotes.prepared_by_ind = 'L' THEN quotes.prepared_by_loc_staff_id ELSE quotes.prepared_by_corp_staff_id ENDIF ) AS prepared_by_staff_id,(select string(customer_contacts.first_name, ' ', customer_contacts.last_name) from customer_contacts where customer_contacts.customer_contact_id = quotes.customer_contact_id) as customer_contact_name FROM "
 + "quotes , customers, corporation, location_info WHERE quotes.customer_no = customers.customer_no AND corporation.corp_code = location_info.corp_code AND quotes.quote_corp_code = location_info.corp_code AND quotes.quote_loc_code = location_info.loc_code     \r\n"+ 
@@ -225,9 +226,10 @@ SELECT quotes.loc_code , quotes.corp_code, quotes.quote_no , sf_uniqueidentifier
 (!String.IsNullOrWhiteSpace(criteria?.QuotesCriteria.QuoteNo) ? "AND quotes.quote_NO = ? " : "")+" \r\n"+ 
 (!String.IsNullOrWhiteSpace(criteria?.QuotesCriteria.DateTo) ? "and quotes.quote_date <= date(?) " : "")+" \r\n"+ 
 (!String.IsNullOrWhiteSpace(criteria?.QuotesCriteria.DateFrom) ? "and quotes.quote_date >= date(?)" : "")+" \r\n"+
-(!String.IsNullOrWhiteSpace(criteria?.QuotesCriteria.CustomerNo) ? "and quotes.customer_no = ? " : "")+" \r\n";
+(!String.IsNullOrWhiteSpace(criteria?.QuotesCriteria.CustomerNo) ? "and quotes.customer_no = ? " : "")+" \r\n" +
+"and quotes.customer_no = (select customer_no from customer_contacts where customer_contact_id = ?) \r\n";
 
-                // Each value is added under the same IsNullOrWhiteSpace test as its clause in the
+                // Each optional value is added under the same IsNullOrWhiteSpace test as its clause in the
                 // SQL, so the count of placeholders and the count of parameters always match. A
                 // whitespace-only value adds neither the clause nor the parameter.
                 List<ODBCParameter> parameteres = new List<ODBCParameter>();
@@ -259,6 +261,7 @@ SELECT quotes.loc_code , quotes.corp_code, quotes.quote_no , sf_uniqueidentifier
                 {
                     parameteres.Add(new ODBCParameter(OdbcType.VarChar, criteria.QuotesCriteria.CustomerNo));
                 }
+                parameteres.Add(new ODBCParameter(OdbcType.VarChar, criteria?.QuotesCriteria?.CustomerContactId ?? ""));
 
 
                 DataManagerResponse<List<object>> resultData = DataManagerFunctions.ExecuteSELModel(new DataManagerRequest()

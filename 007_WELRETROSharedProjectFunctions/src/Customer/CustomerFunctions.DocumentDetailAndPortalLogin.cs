@@ -39,6 +39,7 @@ SELECT ""customer_documents"".""customer_document_id"", ""customer_documents""."
 FROM {{oj ""customer_jobs"" RIGHT OUTER JOIN ""customer_documents"" ON ""customer_jobs"".""customer_job_id"" = ""customer_documents"".""customer_job_id""}} , ""digital_file_document_types""  WHERE ""customer_documents"".""digital_file_document_type_id"" = ""digital_file_document_types"".""digital_file_document_type_id"" 
 {(!string.IsNullOrWhiteSpace(criteria.CustomerNo) ? " and customer_documents.customer_no = ? " : "")}
 {(!string.IsNullOrWhiteSpace(criteria.DocumentId) ? " and customer_documents.customer_document_id = ? " : "")}
+ and customer_documents.customer_no = (select customer_no from customer_contacts where customer_contact_id = ?)
 ";
 
                 #region CustomerNo
@@ -67,6 +68,7 @@ FROM {{oj ""customer_jobs"" RIGHT OUTER JOIN ""customer_documents"" ON ""custome
                 {
                     _ODBCParameter.Add(new ODBCParameter(OdbcType.VarChar, criteria.DocumentId));
                 }
+                _ODBCParameter.Add(new ODBCParameter(OdbcType.VarChar, criteria?.CustomerContactId ?? ""));
                 #endregion
 
                 #region Project Name

@@ -24,6 +24,7 @@ namespace WELRETRO.Shared.ProjectFunctions.Customer
                 var command = @"
 SELECT ""customer_documents"".""customer_document_id"", ""customer_documents"".""document_name"", ""customer_documents"".""digital_file_document_type_id"", SF_FORMATENTITY(""customer_documents"".""posted_date"",'Date_Mmm DD, YYYY') as posted_date , IsNull(""customer_documents"".""file_name"", '' ) AS file_name , ""customer_documents"".""digital_file_type_id"" , ""customer_jobs"".""job_name"", ""digital_file_document_types"".""document_type_name"", (select digital_file_types.file_ext from digital_file_types where digital_file_types.digital_file_type_id = ""customer_documents"".""digital_file_type_id"") as file_ext FROM {oj ""customer_jobs"" RIGHT OUTER JOIN ""customer_documents"" ON ""customer_jobs"".""customer_job_id"" = ""customer_documents"".""customer_job_id""} , ""digital_file_document_types""  WHERE ""customer_documents"".""digital_file_document_type_id"" = ""digital_file_document_types"".""digital_file_document_type_id"" 
 " + (!string.IsNullOrWhiteSpace(criteria?.DocumentsCriteria.CustomerNo) ? "and customer_documents.customer_no = ? " : "") + @"
+and customer_documents.customer_no = (select customer_no from customer_contacts where customer_contact_id = ?)
 ";
 
                 var odbcParams = new System.Collections.Generic.List<ODBCParameter>();
@@ -32,6 +33,7 @@ SELECT ""customer_documents"".""customer_document_id"", ""customer_documents""."
                 {
                     odbcParams.Add(new ODBCParameter(OdbcType.VarChar, criteria.DocumentsCriteria.CustomerNo));
                 }
+                odbcParams.Add(new ODBCParameter(OdbcType.VarChar, criteria?.DocumentsCriteria?.CustomerContactId ?? ""));
 
                 var response = DataManagerFunctions.ExecuteSELModel(new DataManagerRequest { SQL = command, DSN = DataManagerFunctions.ZalreRoDSN, ProjectName = ProjectNames.SpecPrint, SQLParameters = odbcParams }, nameof(GetDocuments));
 

@@ -51,6 +51,7 @@ Else
 Endif) as customer_job_name
 FROM customers, invoices, location_info WHERE ( invoices.customer_no = customers.customer_no ) and ( location_info.corp_code = invoices.corp_code ) and ( location_info.loc_code = invoices.loc_code )  
 {withInvoiceNoSQL} 
+and invoices.customer_no = (select customer_no from customer_contacts where customer_contact_id = ?)
 ";
 
                 var parameters = new List<ODBCParameter>();
@@ -59,6 +60,7 @@ FROM customers, invoices, location_info WHERE ( invoices.customer_no = customers
                 {
                     parameters.Add(new ODBCParameter(OdbcType.VarChar, criteria.InvoiceNo.sf_FormatEntity()));
                 }
+                parameters.Add(new ODBCParameter(OdbcType.VarChar, criteria.CustomerContactId ?? ""));
 
                 var model = ExecuteSELModel(
                     new DataManagerRequest
@@ -80,6 +82,7 @@ from payments_applied, payments, payment_transaction_types Where payment_transac
 and payments.payment_id = payments_applied.payment_id
 and payments.status = 'P'
 {(!string.IsNullOrWhiteSpace(criteria?.InvoiceNo) ? "and invoice_no = ? " : "")} 
+and payments_applied.invoice_no in (select invoice_no from invoices, customer_contacts where invoices.customer_no = customer_contacts.customer_no and customer_contact_id = ?)
 Order by payments_applied.payment_id  
 ";
 

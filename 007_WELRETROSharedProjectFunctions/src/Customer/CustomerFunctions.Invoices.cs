@@ -54,6 +54,7 @@ FROM customers, invoices WHERE
                 @" 
 " + (!String.IsNullOrWhiteSpace(criteria?.InvoicesCriteria.CustomerNo) ? "AND INVOICES.CUSTOMER_NO = ? " : "") +
                 @" 
+AND INVOICES.CUSTOMER_NO = (select customer_no from customer_contacts where customer_contact_id = ?) 
 " + ((criteria.InvoicesCriteria.ShowOutstandingOnly == "y") ? "and ( invoices.inv_balance_amt > 0 ) " : "") +
                 @" 
 " + ((criteria.InvoicesCriteria.OrderByDescending == "y") ? " order by INVOICES.INVOICE_DATE desc " : " order by INVOICES.INVOICE_DATE asc ") +
@@ -86,6 +87,7 @@ FROM customers, invoices WHERE
                 {
                     parameters.Add(new ODBCParameter(OdbcType.VarChar, criteria.InvoicesCriteria.CustomerNo));
                 }
+                parameters.Add(new ODBCParameter(OdbcType.VarChar, criteria?.InvoicesCriteria?.CustomerContactId ?? ""));
 
                 var responseModel = DataManagerFunctions.ExecuteSELModel(new DataManagerRequest { SQL = sql, DSN = DataManagerFunctions.ZalreRoDSN, ProjectName = ProjectNames.WELRETRO_WEB, SQLParameters = parameters }, "GetInvoices");
 
