@@ -83,6 +83,11 @@ namespace EnterpriseApplications.Tests
             Assert.Equal("INSERT INTO CUSTOMER_JOBS (customer_job_id,corp_code,loc_code,customer_no,workers_comp_code,job_name,job_state,bill_rate_amt,pay_rate_amt) VALUES ('@PrimaryKey',12,3,'@CustomerNo',NULL,'Dock',NULL,21.50,14.00)|I|31|NULL", Queued("sc_command || '|' || sc_command_ind || '|' || vendor_id || '|' || coalesce(zalrero_id, 'NULL')", "customer_jobs"));
             var unknownAccount = new CustomerJobRequest { JsonData = "{}", CustomerJobId = 31, VendorAccountId = 999999, APIPassword = Token, BaseURL = Crm };
             Assert.Equal("Owner email address not found for Vendor ID 999999.", CRMFunctions.SyncCRMCustomerJobstoZalreRo(unknownAccount).Result.Message);
+            // An office without rates can't price the job; the sync fails and says why.
+            Database.Run("update location_info set pay_rate = null where corp_code = 12 and loc_code = 3");
+            var unpriced = CRMFunctions.SyncCRMCustomerJobstoZalreRo(job).Result;
+            Assert.Equal(ServiceStatus.Failure, unpriced.ResponseCode);
+            Assert.StartsWith("Error: ", unpriced.Message);
         }
 
         [Fact]

@@ -514,8 +514,10 @@ namespace WELRETRO.Shared.ProjectFunctions.CRM
                     Message = "Customer Job synced successfully."
                 };
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                response.Message = "Error: " + ex.Message;
+                response.ResponseCode = ServiceStatus.Failure;
             }
 
             return response;
