@@ -30,13 +30,14 @@ namespace EnterpriseApplications.Tests
         {
             Send("{\"branch_id\":\"B7\",\"ent_id\":\"C1\",\"event_type\":\"12\",\"event_datetime\":\"07/01/2024 04:00:00 PM\",\"job_id\":\"J9\",\"job_instance\":\"2\",\"provider_id\":\"P3\",\"request_id\":\"R5\",\"mkt_id\":\"M1\",\"canceler_user_id\":\"U4\",\"cancel_type\":\"T6\"}");
             Send("{\"branch_id\":\"B8\",\"event_datetime\":\"01/15/2024 04:00:00 PM\"}");
+            Send("{\"branch_id\":\"B9\",\"event_datetime\":\"2024-01-15T11:00:00-05:00\"}");
             Send(" ");
 
             var response = new SQSClient().GetSQSMessages(queueURL, "key", "secret", "10", "30", "1");
 
             Assert.Null(response.Error);
             var messages = response.MessageList.OrderBy(x => x.VendorOfficeCode ?? "~", StringComparer.Ordinal).ToList();
-            Assert.Equal(3, messages.Count);
+            Assert.Equal(4, messages.Count);
             var summer = messages[0];
             Assert.Equal(("B7", "C1", "12", "J9#2", "P3", "R5", "M1", "U4", "T6"),
                 (summer.VendorOfficeCode, summer.VendorCustomerNo, summer.EventTypeId, summer.VendorWoPositionId, summer.VendorEmployeeId, summer.ShiftRequestId, summer.mkt_id, summer.CancelUserId, summer.CancelTypeId));
@@ -45,7 +46,9 @@ namespace EnterpriseApplications.Tests
             var winter = messages[1];
             Assert.Equal("2024-01-15 11:00:00", winter.EventDateTime);
             Assert.Equal("", winter.VendorWoPositionId);
-            var empty = messages[2];
+            // A time with an offset is the same moment.
+            Assert.Equal("2024-01-15 11:00:00", messages[2].EventDateTime);
+            var empty = messages[3];
             Assert.Equal((null, null, ""), (empty.VendorOfficeCode, empty.EventTypeId, empty.VendorWoPositionId));
         }
 

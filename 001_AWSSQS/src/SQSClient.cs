@@ -115,11 +115,12 @@ namespace AWS_SQS
 
         /// <summary>
         /// A missing or unparseable date parses as DateTime.MinValue and is still converted, so the
-        /// result is a formatted minimum date rather than an error.
+        /// result is a formatted minimum date rather than an error. A time with a zone or offset is
+        /// first brought to UTC; one without is taken as UTC.
         /// </summary>
         private string GetESTTime(string dateText)
         {
-            DateTime.TryParse(dateText, out DateTime input);
+            DateTime.TryParse(dateText, null, System.Globalization.DateTimeStyles.AdjustToUniversal, out DateTime input);
             input = ConvertUTCtoEST(input);
             return ConvertTimeStampToString(input);
         }
