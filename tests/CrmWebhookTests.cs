@@ -109,8 +109,8 @@ namespace EnterpriseApplications.Tests
             job.UpdatedFields = new List<string>();
             Assert.Equal("", CRMFunctions.DetermineCustomerJobsCommand(job, "Update").Result);
 
-            var contact = new CustomerContactRequest { CustomerNo = "012003000000000001", CorpCode = 12, LocCode = 3, FirstName = "Cy", Email = "cy@globex.test", Phone = "5550199" };
-            Assert.Equal("UPDATE CUSTOMER_CONTACTS SET first_name = 'Cy',phone = '5550199',customer_no = '012003000000000001',email = 'cy@globex.test' WHERE customer_contact_id = '@PrimaryKey'", CRMFunctions.DetermineCustomerContactsCommand(contact, "Update").Result);
+            var contact = new CustomerContactRequest { CustomerNo = "012003000000000001", CorpCode = 12, LocCode = 3, FirstName = "Cy", Email = "cy@globex.test", Phone = "5550199", Fax = "0214555" };
+            Assert.Equal("UPDATE CUSTOMER_CONTACTS SET first_name = 'Cy',phone = '5550199',customer_no = '012003000000000001',email = 'cy@globex.test',fax = '0214555' WHERE customer_contact_id = '@PrimaryKey'", CRMFunctions.DetermineCustomerContactsCommand(contact, "Update").Result);
         }
 
         [Fact]

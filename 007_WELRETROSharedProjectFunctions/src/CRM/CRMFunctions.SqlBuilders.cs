@@ -487,7 +487,8 @@ namespace WELRETRO.Shared.ProjectFunctions.CRM
                 string escaped = normalizedNew.Replace("'", "''");
                 setClauses.Add($"{columnName} = '{escaped}'");
             }
-            else if (decimal.TryParse(normalizedNew, out decimal num))
+            else if (decimal.TryParse(normalizedNew, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out decimal num)
+                && num.ToString(System.Globalization.CultureInfo.InvariantCulture) == normalizedNew)
             {
                 setClauses.Add($"{columnName} = {num.ToString(System.Globalization.CultureInfo.InvariantCulture)}");
             }
