@@ -46,6 +46,7 @@ namespace WELRETRO.Shared.ProjectFunctions.PortalCommonFunctions
                                                " from employees, lf_portal_users " +
                                                " where " +
                                                "  active_ind = 'Y'" +
+                                               " and employees.employee_id = lf_portal_users.unique_id " +
                                                " and record_type_ind = ? " +
                                                " and portal_userid = ? " +
                                                " and portal_password = ? ";

@@ -204,6 +204,7 @@ select * from lf_portal_users where lf_portal_user_id = ?
                                 sqlString = "Select lf_portal_user_id, record_type_ind, unique_id, portal_userid, portal_password, active_ind,  temp_password, work_eligibility_status_ind" +
                                     "   from employees, lf_portal_users " +
                                     "   where portal_userid = ?" +
+                                    "   and employees.employee_id = lf_portal_users.unique_id" +
                                     "   and record_type_ind = ?" +
                                     "   and portal_password = ?";
                                 insertValues = new List<ODBCParameter>
