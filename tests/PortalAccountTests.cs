@@ -46,7 +46,12 @@ namespace EnterpriseApplications.Tests
             Database.Run("insert into web_app_requests (web_app_request_id, additional_info_1) values ('access-mail', 'ann@globex.test')");
             Assert.Equal(AnnUser, ZalreRo.GetLoginUser(new LoginCriteria { RecordTypeInd = "C", AccessID = "access-mail" }).LfPortalUserId);
 
+            // Every query of the login binds all its markers, so no database error is logged.
+            var errorLog = new System.IO.FileInfo(AppDomain.CurrentDomain.BaseDirectory + "DBConnectionError.txt");
+            var logged = errorLog.Exists ? errorLog.Length : 0;
             Assert.Equal(AnnUser, PortalCommonFunctions.GetLoginUser__(new LoginCriteria { RecordTypeInd = "C", PortalUserId = "ann@globex.test", PortalPassword = "secret" }).LfPortalUserId);
+            errorLog.Refresh();
+            Assert.Equal(logged, errorLog.Exists ? errorLog.Length : 0);
             var employee = PortalCommonFunctions.GetLoginUser__(new LoginCriteria { RecordTypeInd = "E", PortalUserId = "eve@acme.test", PortalPassword = "eve" });
             Assert.Equal((Eve, "012003000000000211"), (employee.UniqueId, employee.LfPortalUserId));
             Assert.Null(PortalCommonFunctions.GetLoginUser__(new LoginCriteria { RecordTypeInd = "E", PortalUserId = "eve@acme.test", PortalPassword = "guess" }).UniqueId);

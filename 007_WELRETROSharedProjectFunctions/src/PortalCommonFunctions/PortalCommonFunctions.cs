@@ -95,11 +95,6 @@ and portal_userid = (select additional_info_1 from web_app_requests where web_ap
                     //if record_type_ind is C, check franchisor
                     if (_LoginCriteria.RecordTypeInd == "C")
                     {
-                        odbcParameters = new List<ODBCParameter>
-                                {
-                                new ODBCParameter(OdbcType.Text, _LoginCriteria.PortalUserId),
-                                };
-
                         DataManagerRequest franchisordataManagerRequest = new DataManagerRequest
                         {
                             SQL = sqlText,
