@@ -87,8 +87,8 @@ namespace PelmeNo
                     });
                 }
 
-                // 3. Get Offline Notifications
-                GetOfflineNotifications(request.AccessId, token, "zalrero_app_user", "<db-password>");
+                // 3. Get Offline Notifications, off the UI thread: each write waits up to a second
+                System.Threading.Tasks.Task.Run(() => GetOfflineNotifications(request.AccessId, token, "zalrero_app_user", "<db-password>"));
 
                 // 4. Start listening
                 var url = App.PushNotificationURL;
@@ -404,9 +404,8 @@ namespace PelmeNo
                 // Add random delay between 100-1000ms
                 int delayMs = GetRandomDelayMs();
                 Log($"Random delay: {delayMs}ms for parent_id: {parentID}");
-                // This blocks the calling thread for the whole delay. On the push path that is the
-                // hub callback thread, and during start-up it is the thread that is building the
-                // window.
+                // This blocks the calling thread for the whole delay: the hub callback thread on the
+                // push path, and a pool thread for the offline notifications fetched at start-up.
                 System.Threading.Thread.Sleep(delayMs);
 
                 // The WHERE NOT EXISTS guard makes the insert a no-op when this parent id is
